@@ -1,0 +1,16 @@
+namespace com.daltenor.mes.imsapi.domain {
+
+  /// <summary>
+  /// ToString omits the array and hasMore, and hasMore defaults to false.
+  /// </summary>
+  class Result_apsGetWorkorderDetails
+  {
+    public override string ToString() 
+    {
+      return return_value.ToString();
+    }
+    public int return_value;
+    public string[] apsGetWorkorderDetailResultValues;
+    public bool hasMore;
+  }
+}

@@ -1,0 +1,14 @@
+namespace com.daltenor.mes.imsapi.domain {
+
+  /// <summary>
+  /// The return code is the only content, and it is what ToString prints.
+  /// </summary>
+  class Result_edaAssignExternalData
+  {
+    public override string ToString() 
+    {
+      return return_value.ToString();
+    }
+    public int return_value;
+  }
+}

@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Holds the return code, cost center values and hasMore, false unless set; prints only the
+	/// code.
+	/// </summary>
+	internal class Result_mdataGetCostCenter
+	{
+		public int return_value;
+		public string[] mdataGetCostCenterValues;
+		public bool hasMore;
+		public override string ToString()
+		{
+			return return_value.ToString();
+		}
+	}
+}

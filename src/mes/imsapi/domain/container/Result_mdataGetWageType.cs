@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Holds the return code, wage type values and hasMore, false unless set; prints only the code.
+	/// </summary>
+	internal class Result_mdataGetWageType
+	{
+		public int return_value;
+		public string[] mdataGetWageTypeValues;
+		public bool hasMore;
+		public override string ToString()
+		{
+			return return_value.ToString();
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Holds the return code, purchase data values and hasMore, false unless set; prints only the
+	/// code.
+	/// </summary>
+	internal class Result_mlGetPurchaseOrderData
+	{
+		public int return_value;
+		public string[] purchaseDataResultValues;
+		public bool hasMore;
+		public override string ToString()
+		{
+			return return_value.ToString();
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Holds the return code and bin booking result values; prints only the code.
+	/// </summary>
+	internal class Result_mlUploadMaterialBinBooking
+	{
+		public int return_value;
+		public string[] materialBinBookingResultValues;
+		public override string ToString()
+		{
+			return return_value.ToString();
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Holds the return code and station setup values; prints only the code.
+	/// </summary>
+	internal class Result_setupGetStationSetupDataForMaterialBin
+	{
+		public int return_value;
+		public string[] setupResultValues;
+		public override string ToString()
+		{
+			return return_value.ToString();
+		}
+	}
+}

@@ -9,7 +9,7 @@ namespace com.daltenor.artes.ihap
       /// <summary>
       /// Calls the remote method by name with its arguments and returns the reply value.
       /// </summary>
-      Object callMethod(System.String methodName, Object[] args);
+      Object callMethod(System.String methodName, params Object[] args);
       Type getCommuncationExceptionClass();
       System.String getUrl();
    }

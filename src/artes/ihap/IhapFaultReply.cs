@@ -35,9 +35,9 @@ namespace com.daltenor.artes.ihap
 		/// </summary>
 		/// <returns> the transmitted exception.
 		/// </returns>
-		public virtual System.Object getException()
+		public virtual System.Exception getException()
 		{
-			return exception;
+			return exception as System.Exception;
 		}
 		
 		/// <summary> Access the protocol level error code as sent from the

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting;
 using com.daltenor.artes.ihap.nodes;
 

@@ -230,9 +230,9 @@ namespace com.daltenor.artes.ihap
                     httpWebRequest.Headers[HttpRequestHeader.Authorization] = authorizationHeader;
                 }
                 requestStream = new MemoryStream(2048);
-                // strictCompatibility selects the linear protocol mapping; otherwise the hash
-                // mapping is used.
-                IhapOutputStream output = new IhapOutputStream(requestStream, (strictCompatibility)?ProtocolType.BINARY_LINEAR: ProtocolType.BINARY_HASH);
+                // strictCompatibility selects the hash protocol mapping (class hashes must match);
+                // otherwise the field mapping is used, which matches fields by name.
+                IhapOutputStream output = new IhapOutputStream(requestStream, (strictCompatibility)?ProtocolType.BINARY_HASH: ProtocolType.BINARY_FIELD);
                 output.call(methodInfo, args);
                 // The stream buffers writes, so without this flush the tail of the call would be
                 // missing from requestStream.

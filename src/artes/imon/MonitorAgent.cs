@@ -1,7 +1,6 @@
 using com.daltenor.artes.ihap;
 using com.daltenor.artes.imon.domain.entity;
 using com.daltenor.artes.imon.domain;
-using com.daltenor.artes.imon.jmx.convert;
 using com.daltenor.artes.imon.jmx;
 using com.daltenor.util.logging;
 using com.daltenor.util.management;

@@ -2,11 +2,8 @@ using System;
 using System.Reflection;
 using System.Text;
 using System.Collections;
-using com.daltenor.artes.imon.util;
 using com.daltenor.artes.imon.domain.entity;
 using com.daltenor.artes.imon.domain;
-using com.daltenor.artes.imon.encode;
-using com.daltenor.artes.imon.jmx.convert;
 
 namespace com.daltenor.util.management
 {

@@ -1,4 +1,3 @@
-using com.daltenor.util.token;
 using System;
 using System.Collections;
 

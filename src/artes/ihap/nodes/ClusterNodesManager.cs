@@ -5,12 +5,12 @@ using System.Text;
 
 namespace com.daltenor.artes.ihap.nodes
 {
-	using ArtesException = com.daltenor.artes.ihap.ArtesException;
-	using ArtesConstants = com.daltenor.artes.ihap.ArtesConstants;
+	using ArtesException = com.daltenor.artes.ArtesException;
+	using ArtesConstants = com.daltenor.artes.ArtesConstants;
 	using ILocalNodesFile = com.daltenor.artes.ihap.ILocalNodesFile;
 	using IhapLocator = com.daltenor.artes.ihap.IhapLocator;
 	using IManagementJob = com.daltenor.artes.ihap.IManagementJob;
-	using ArtesSettings = com.daltenor.artes.ihap.config.ArtesSettings;
+	using ArtesSettings = com.daltenor.artes.ArtesSettings;
 	using HttpConnectionMgr = com.daltenor.artes.ihap.http.HttpConnectionMgr;
 	using NodeListFormat = com.daltenor.artes.ihas.xml.NodeListFormat;
 	using ClusterNode = com.daltenor.util.platform.ClusterNode;

@@ -2,9 +2,7 @@ using System;
 
 using System.IO;
 
-using IClusterNode = com.daltenor.util.platform.IClusterNode;
-
-namespace com.daltenor.artes.ihap.nodes
+namespace com.daltenor.artes.ihap
 {
    interface ILocalNodesFile
    {

@@ -5,7 +5,7 @@ using System.Xml;
 
 namespace com.daltenor.artes.ihas.xml
 {
-	using ArtesException = com.daltenor.artes.ihap.ArtesException;
+	using ArtesException = com.daltenor.artes.ArtesException;
 
 	/// <summary>
 	/// Class that parses and formats an XML document containing cluster setting passed on

@@ -1,5 +1,5 @@
 using System;
-using ServiceDescriptionAttribute = com.daltenor.artes.ihas.ServiceDescriptionAttribute;
+using ServiceDescription = com.daltenor.artes.ihas.ServiceDescription;
 using Header = com.daltenor.artes.imon.domain.entity.Header;
 using AgentMBeanInfo = com.daltenor.artes.imon.domain.entity.AgentMBeanInfo;
 using AgentAttribute = com.daltenor.artes.imon.domain.entity.AgentAttribute;

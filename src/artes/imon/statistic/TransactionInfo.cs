@@ -1,4 +1,3 @@
-using com.daltenor.artes.common;
 using com.daltenor.util.logging;
 using System;
 using System.Text;

@@ -11,7 +11,7 @@ namespace com.daltenor.mes.imsapi.domain {
     /// exceptions. Nulls, empty arrays and mismatched key and value array lengths all reach the
     /// method caller as given.
     /// </summary>
-    internal class IMSApiServiceStub {
+    internal class IMSApiServiceStub : IMSApiService {
         /// <summary>
         /// This is the only state the stub holds. Every call goes through this one instance, so any
         /// threading or session rules of the caller also apply to every method here.

@@ -1,6 +1,6 @@
 using com.daltenor.mes.imsapi.domain.container;
 
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// ToString shows the code only; adviceArray stays null until it is set.

@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// ToString omits the array and hasMore, and hasMore defaults to false.

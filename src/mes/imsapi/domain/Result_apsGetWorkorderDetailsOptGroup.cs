@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// Two separate arrays plus hasMore are held here, and ToString prints none of them, only the

@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// Both strings start null, unlike container fields; ToString omits them.

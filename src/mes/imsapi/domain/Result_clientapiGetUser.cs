@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// resultJson starts null and is kept as text; ToString prints only the code.

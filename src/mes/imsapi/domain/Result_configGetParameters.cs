@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
 
   /// <summary>
   /// ToString prints only return_value; the array starts null.

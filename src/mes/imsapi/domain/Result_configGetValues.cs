@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
   /// <summary>
   /// Both arrays start null; ToString prints only the code.
   /// </summary>

@@ -1,4 +1,4 @@
-namespace com.daltenor.mes.imsapi.domain {
+namespace com.daltenor.mes.imsapi.domain.container {
   /// <summary>
   /// Route, segment and segment-order arrays are held separately, each null until set. ToString
   /// prints only the code.

@@ -1,7 +1,5 @@
 using System;
 
-using com.daltenor.mes.imsapi.api.toolbox;
-using com.daltenor.mes.imsapi.basetypes;
 using com.daltenor.mes.imsapi.domain.container;
 
 namespace com.daltenor.mes.imsapi.client.dotnet {

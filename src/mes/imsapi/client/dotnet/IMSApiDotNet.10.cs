@@ -2,8 +2,6 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 {
     using System;
     using com.daltenor.mes.imsapi.domain.container;
-    using com.daltenor.mes.imsapi.client.dotnet.configuration;
-    using com.daltenor.mes.imsapi.client.dotnet.ws;
     using com.daltenor.util.logging;
 
     public partial class IMSApiDotNet: IMSApiDotNetBase, IIMSApiDotNet

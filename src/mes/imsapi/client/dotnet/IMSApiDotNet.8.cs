@@ -2,7 +2,6 @@ using System;
 
 using com.daltenor.mes.imsapi.domain.container;
 using com.daltenor.util.logging;
-using com.daltenor.mes.imsapi.bootstrap.dotnet;
 using com.daltenor.mes.imsapi.client.dotnet;
 
 namespace com.daltenor.mes.imsapi.client.dotnet

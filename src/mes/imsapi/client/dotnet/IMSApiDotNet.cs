@@ -1,9 +1,6 @@
 using com.daltenor.mes.imsapi.domain.container;
-using com.daltenor.mes.imsapi.client.dotnet.service;
-using com.daltenor.mes.imsapi.util.exceptions;
 using com.daltenor.util;
 using com.daltenor.util.logging;
-using com.daltenor.util.lang;
 using System;
 
 

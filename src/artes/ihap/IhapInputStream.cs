@@ -276,7 +276,7 @@ namespace com.daltenor.artes.ihap
 					return 1;
 				
 				case IhapConstants.DOUBLE_VALUE_1BYTE: 
-					return (byte) read();
+					return (sbyte) read();
 				
 				case IhapConstants.DOUBLE_VALUE_2BYTE: 
 					return (short) (256 * read() + read());

@@ -23,7 +23,10 @@ namespace IMSApiDotNet.Tests
             yield return new object[] { ProtocolType.BINARY_FIELD };
         }
 
-        private static object[] RoundTrip(ProtocolType type, params object[] values)
+        /// <summary>
+        /// Writes all values to one stream, so that references span them, and reads them back.
+        /// </summary>
+        private static object[] AssertRoundTrip(ProtocolType type, params object[] values)
         {
             var stream = new MemoryStream();
             var output = new IhapOutputStream(stream, type);
@@ -40,6 +43,10 @@ namespace IMSApiDotNet.Tests
                 result[i] = input.readObject();
             }
             Assert.Equal(-1, input.read());
+            for (int i = 0; i < values.Length; i++)
+            {
+                AssertSame(values[i], result[i]);
+            }
             return result;
         }
 
@@ -88,11 +95,7 @@ namespace IMSApiDotNet.Tests
                 0f, 1f, -128f, 32767f, -32768f, 0.5f, 3.14159f, float.MaxValue,
                 0d, 1d, -1d, -128d, 127d, -32768d, 32767d, -100000d, 0.5d, 0.1d, -2.75d, 1e300, double.MinValue
             };
-            var result = RoundTrip(type, values);
-            for (int i = 0; i < values.Length; i++)
-            {
-                AssertSame(values[i], result[i]);
-            }
+            AssertRoundTrip(type, values);
         }
 
         [Theory, MemberData(nameof(Versions))]
@@ -104,11 +107,7 @@ namespace IMSApiDotNet.Tests
             var values = new object[] {
                 "", "a", longText, "Gr\u00fc\u00dfe \u20ac \U0001D11E", "repeat", copy, longText, new string('u', 70000), date, date
             };
-            var result = RoundTrip(type, values);
-            for (int i = 0; i < values.Length; i++)
-            {
-                AssertSame(values[i], result[i]);
-            }
+            AssertRoundTrip(type, values);
         }
 
         [Theory, MemberData(nameof(Versions))]
@@ -120,11 +119,7 @@ namespace IMSApiDotNet.Tests
                 new[] { 'a', 'b' }, new[] { 0.5, -3d }, new[] { 1f, -0.25f }, ints, new[] { 1L, long.MinValue },
                 new short[] { -1, 300 }, new[] { "a", null, "a" }, new string[0], ints
             };
-            var result = RoundTrip(type, values);
-            for (int i = 0; i < values.Length; i++)
-            {
-                AssertSame(values[i], result[i]);
-            }
+            var result = AssertRoundTrip(type, values);
             Assert.Same(result[8], result[13]);
         }
 
@@ -141,11 +136,7 @@ namespace IMSApiDotNet.Tests
                 new[] { new[] { 1, 2 }, null },
                 keyValues
             };
-            var result = RoundTrip(type, values);
-            for (int i = 0; i < values.Length; i++)
-            {
-                AssertSame(values[i], result[i]);
-            }
+            var result = AssertRoundTrip(type, values);
             Assert.Same(result[0], result[6]);
         }
 
@@ -159,11 +150,7 @@ namespace IMSApiDotNet.Tests
             var values = new object[] {
                 session, new IMSApiSessionValidationStruct(), new KeyValue("key", "value"), result, session
             };
-            var back = RoundTrip(type, values);
-            for (int i = 0; i < values.Length; i++)
-            {
-                AssertSame(values[i], back[i]);
-            }
+            var back = AssertRoundTrip(type, values);
             Assert.Same(back[0], back[4]);
         }
 

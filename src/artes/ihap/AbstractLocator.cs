@@ -101,6 +101,7 @@ namespace com.daltenor.artes.ihap {
 			ManagementThread runner = new ManagementThread(this);
 			managementThread = new Thread(new ThreadStart(runner.Run));
 			managementThread.Name = "LocatorManagmentThread";
+			managementThread.IsBackground = true;
 			managementThread.Start();
 			
 			_isInitialized = true;

@@ -91,7 +91,7 @@ namespace com.daltenor.artes.imon
                 {
                     instance = new MonitorAgent();
                     instance.agentThread = new MonitorAgent.AgentThread();
-                    new Thread(new ThreadStart(instance.agentThread.Run)) { Name = "MonitorAgentThread" }.Start();
+                    new Thread(new ThreadStart(instance.agentThread.Run)) { Name = "MonitorAgentThread", IsBackground = true }.Start();
                 }
                 catch (Exception)
                 {
@@ -511,7 +511,7 @@ namespace com.daltenor.artes.imon
                 {
                     System.Threading.Thread.CurrentThread.Priority = ThreadPriority.Lowest;
                     MonitorAgent.instance.initAgent();
-                    new Thread(new ThreadStart(worker.Run)) { Name = "MonitorAgentWorkerThread" }.Start();
+                    new Thread(new ThreadStart(worker.Run)) { Name = "MonitorAgentWorkerThread", IsBackground = true }.Start();
                     while (!MonitorAgent.isShutdown)
                     {
                         try

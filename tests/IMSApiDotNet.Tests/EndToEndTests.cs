@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using com.daltenor.artes;
+using com.daltenor.artes.ihap;
+using com.daltenor.mes.imsapi.client.dotnet;
+using com.daltenor.mes.imsapi.domain;
+using com.daltenor.mes.imsapi.domain.container;
+using com.daltenor.stubs;
+using Xunit;
+using Api = com.daltenor.mes.imsapi.client.dotnet.IMSApiDotNet;
+
+namespace IMSApiDotNet.Tests
+{
+    /// <summary>
+    /// The library as a caller uses it, against a stand-in node on a free loopback port.
+    /// </summary>
+    [Collection("library")]
+    public class EndToEndTests : IDisposable
+    {
+        private readonly Api api = Api.loadLibrary();
+        private StandInNode node;
+
+        public void Dispose()
+        {
+            api.imsapiShutdown();
+            // A failed init leaves its locator running, as it would until the process ends.
+            if (LocatorFactory.locator != null)
+            {
+                LocatorFactory.locator.shutdown();
+            }
+            if (node != null)
+            {
+                node.Stop();
+            }
+        }
+
+        private static int freePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// Starts from what a new process has: no locator and settings not yet read.
+        /// </summary>
+        private int init(string clusterNodes)
+        {
+            LocatorFactory.locator = null;
+            ArtesSettings.resetProperties();
+            Api.setProperty("daltenor.appid", "tests");
+            Api.setProperty("daltenor.artes.imon.agent", "false");
+            Api.setProperty("daltenor.artes.clusternodes", clusterNodes);
+            return api.imsapiInit();
+        }
+
+        private int startNode()
+        {
+            int port = freePort();
+            node = new StandInNode(port);
+            node.Start();
+            return init("http://127.0.0.1:" + port);
+        }
+
+        [Fact]
+        public void InitLoginOperationsLogoutShutdown()
+        {
+            Assert.Equal(0, startNode());
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_ALREADY_INITIALIZED, api.imsapiInit());
+
+            IMSApiSessionContextStruct session;
+            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct("st", "", "user", "pw", "1", "S", ""), out session));
+            Assert.True(session.sessionId > 0);
+
+            string[] values;
+            Assert.Equal(0, api.mdataGetPartData(session, "st", new[] { new KeyValue("PART_NUMBER", "4711") }, new[] { "PART_NUMBER", "PART_DESC" }, out values));
+            Assert.Equal(new[] { "PART_NUMBER=mdataGetPartData", "PART_DESC=mdataGetPartData" }, values);
+
+            Assert.Equal(0, api.trGetSerialNumberInfo(session, "st", "SN1", "1", new[] { "SERIAL_NUMBER_STATE" }, out values));
+            Assert.Equal(new[] { "SERIAL_NUMBER_STATE=trGetSerialNumberInfo" }, values);
+
+            string serialNumberRef = "REF", serialNumberPos = "POS";
+            Assert.Equal(0, api.batchSplitBatchNumberToSerialNumber(session, "st", ref serialNumberRef, ref serialNumberPos, "B1", 0, 1.5, 0, 0));
+            Assert.Equal("REF", serialNumberRef);
+            Assert.Equal("POS", serialNumberPos);
+
+            string resultJson;
+            Assert.Equal(0, api.clientapiGetSite(session, "{\"name\":\"site\"}", out resultJson));
+
+            Assert.Equal(0, api.regLogout(session));
+            Assert.Equal(0, api.imsapiShutdown());
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_NOT_INITIALIZED, api.regLogout(session));
+        }
+
+        [Fact]
+        public void EveryOperationReturnsTheStandInsCode()
+        {
+            Assert.Equal(0, startNode());
+            List<string> wrong = new List<string>();
+            var operations = typeof(IIMSApiDotNet).GetMethods().Where(m => typeof(IMSApiService).GetMethod(m.Name) != null).ToList();
+            foreach (var operation in operations)
+            {
+                object[] args = operation.GetParameters().Select(p => sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray();
+                int code = (int)operation.Invoke(api, args);
+                if (code != (operation.Name == "regCheckLicense" ? StandInNode.LICENSE_REFUSED : 0))
+                {
+                    wrong.Add(operation.Name + " " + code);
+                }
+            }
+            Assert.Equal(310, operations.Count);
+            Assert.Empty(wrong);
+        }
+
+        /// <summary>
+        /// A value for a parameter: a string, a default value or object, or an array of one.
+        /// </summary>
+        private static object sample(Type type)
+        {
+            if (type == typeof(string))
+            {
+                return "s";
+            }
+            if (type.IsArray)
+            {
+                Array array = Array.CreateInstance(type.GetElementType(), 1);
+                array.SetValue(sample(type.GetElementType()), 0);
+                return array;
+            }
+            return Activator.CreateInstance(type);
+        }
+
+        /// <summary>
+        /// The locator keeps an empty node list and retries it on the next lookup, so it is the
+        /// lookup that fails.
+        /// </summary>
+        [Fact]
+        public void NoNodeListeningFailsTheLookup()
+        {
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + freePort()));
+        }
+
+        [Fact]
+        public void UnusableClusterNodesSettingFailsTheLocator()
+        {
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + freePort()));
+        }
+
+        [Fact]
+        public void ClusterWithoutTheServiceFailsTheLookup()
+        {
+            int port = freePort();
+            node = new StandInNode(port);
+            node.services.Remove("/imsapi/service");
+            node.Start();
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + port));
+        }
+
+        [Fact]
+        public void FaultReplyFailsTheMethod()
+        {
+            Assert.Equal(0, startNode());
+            string[] values;
+            // The stand-in cannot give one value per key without keys and answers with a fault.
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_METHOD_FAILED, api.trGetSerialNumberInfo(new IMSApiSessionContextStruct(), "st", "SN1", "1", null, out values));
+            Assert.Null(values);
+        }
+
+        [Fact]
+        public void LicenceCheckIsRefused()
+        {
+            Assert.Equal(0, startNode());
+            string[] values;
+            Assert.NotEqual(0, api.regCheckLicense(new IMSApiSessionContextStruct(), "st", 1, new[] { "LICENSE" }, new[] { "KEY" }, out values));
+        }
+    }
+}

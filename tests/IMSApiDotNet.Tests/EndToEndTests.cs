@@ -22,6 +22,7 @@ namespace IMSApiDotNet.Tests
     {
         private readonly Api api = Api.loadLibrary();
         private StandInNode node;
+        private StandInNode other;
 
         public void Dispose()
         {
@@ -34,6 +35,10 @@ namespace IMSApiDotNet.Tests
             if (node != null)
             {
                 node.Stop();
+            }
+            if (other != null)
+            {
+                other.Stop();
             }
         }
 
@@ -177,5 +182,68 @@ namespace IMSApiDotNet.Tests
             string[] values;
             Assert.NotEqual(0, api.regCheckLicense(new IMSApiSessionContextStruct(), "st", 1, new[] { "LICENSE" }, new[] { "KEY" }, out values));
         }
-    }
+    
+        /// <summary>
+        /// Two nodes of one cluster, each listing both; the client is configured with the first.
+        /// </summary>
+        private int startCluster()
+        {
+            int port = freePort(), otherPort = freePort();
+            node = new StandInNode(port, otherPort);
+            other = new StandInNode(otherPort, port);
+            node.Start();
+            other.Start();
+            return init("http://127.0.0.1:" + port);
+        }
+
+        [Fact]
+        public void FailoverToTheOtherNodeWhenTheServingNodeStops()
+        {
+            Assert.Equal(0, startCluster());
+            IMSApiSessionContextStruct session;
+            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+            node.Stop();
+            Assert.Equal(0, api.regLogout(session));
+            Assert.Equal(1, other.lookups);
+        }
+
+        [Fact]
+        public void CallsAfterTheBalancingIntervalLookUpAgain()
+        {
+            Api.setProperty("daltenor.artes.millispersecond", "50");
+            Api.setProperty("daltenor.artes.ihas.balancing.interval", "2");
+            try
+            {
+                Assert.Equal(0, startCluster());
+                IMSApiSessionContextStruct session;
+                Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+                Assert.Equal(1, node.lookups + other.lookups);
+                System.Threading.Thread.Sleep(200);
+                Assert.Equal(0, api.regLogout(session));
+                DateTime deadline = DateTime.Now.AddSeconds(10);
+                while (node.lookups + other.lookups < 2 && DateTime.Now < deadline)
+                {
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(2, node.lookups + other.lookups);
+            }
+            finally
+            {
+                Api.setProperty("daltenor.artes.millispersecond", null);
+                Api.setProperty("daltenor.artes.ihas.balancing.interval", null);
+            }
+        }
+
+        [Fact]
+        public void TheNodeListIsKeptWhenTheConfiguredNodeStops()
+        {
+            Assert.Equal(0, startCluster());
+            Assert.Equal(0, api.imsapiShutdown());
+            node.Stop();
+            node = null;
+            Assert.Equal(0, init(ArtesSettings.getProperty("daltenor.artes.clusternodes")));
+            IMSApiSessionContextStruct session;
+            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+        }
+}
 }

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using com.daltenor.artes;
-using com.daltenor.artes.ihap;
 using com.daltenor.mes.imsapi.client.dotnet;
 using com.daltenor.mes.imsapi.domain;
 using com.daltenor.mes.imsapi.domain.container;
@@ -25,43 +21,17 @@ namespace IMSApiDotNet.Tests
 
         public void Dispose()
         {
-            api.imsapiShutdown();
-            // A failed init leaves its locator running, as it would until the process ends.
-            if (LocatorFactory.locator != null)
-            {
-                LocatorFactory.locator.shutdown();
-            }
-            if (node != null)
-            {
-                node.Stop();
-            }
+            Library.shutdown(api, node);
         }
 
-        private static int freePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        /// <summary>
-        /// Starts from what a new process has: no locator and settings not yet read.
-        /// </summary>
         private int init(string clusterNodes)
         {
-            LocatorFactory.locator = null;
-            ArtesSettings.resetProperties();
-            Api.setProperty("daltenor.appid", "tests");
-            Api.setProperty("daltenor.artes.imon.agent", "false");
-            Api.setProperty("daltenor.artes.clusternodes", clusterNodes);
-            return api.imsapiInit();
+            return Library.init(api, clusterNodes, false);
         }
 
         private int startNode()
         {
-            int port = freePort();
+            int port = Library.freePort();
             node = new StandInNode(port);
             node.Start();
             return init("http://127.0.0.1:" + port);
@@ -141,19 +111,19 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void NoNodeListeningFailsTheLookup()
         {
-            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + freePort()));
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + Library.freePort()));
         }
 
         [Fact]
         public void UnusableClusterNodesSettingFailsTheLocator()
         {
-            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + freePort()));
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + Library.freePort()));
         }
 
         [Fact]
         public void ClusterWithoutTheServiceFailsTheLookup()
         {
-            int port = freePort();
+            int port = Library.freePort();
             node = new StandInNode(port);
             node.services.Remove("/imsapi/service");
             node.Start();

@@ -42,12 +42,12 @@ namespace com.daltenor.artes.imon
 
         public static void shutdown()
         {
-            // Queued before isShutdown is set so the worker can still pick up a final measure; the
-            // 500 ms sleep below gives it time to run before releaseClient.
+            // Queued before isShutdown is set so the worker can still pick up a final measure;
+            // isShutdown is set only after the 500 ms sleep below, which gives it time to run
+            // before releaseClient.
             flushDeltas();
             if (instance != null)
             {
-                isShutdown = true;
                 try
                 {
                     Thread.Sleep(500);
@@ -55,6 +55,7 @@ namespace com.daltenor.artes.imon
                 catch (Exception)
                 {
                 }
+                isShutdown = true;
                 try
                 {
                     if (instance.monitorService != null && instance.header != null)

@@ -34,12 +34,12 @@ namespace com.daltenor.util.management
         }
 
         /// <summary>
-        /// Returns the live value collection rather than a copy; it changes as objects are
+        /// Returns a copy of the registered objects, so that it can be walked while objects are
         /// registered and unregistered.
         /// </summary>
         public ICollection<ObjectInstance> queryMBeans()
         {
-            return _registeredMBeans.Values;
+            return new List<ObjectInstance>(_registeredMBeans.Values);
         }
 
         /// <summary>

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using com.daltenor.artes;
-using com.daltenor.artes.ihap;
 using com.daltenor.mes.imsapi.client.dotnet;
 using com.daltenor.mes.imsapi.domain;
 using com.daltenor.mes.imsapi.domain.container;
@@ -26,47 +22,21 @@ namespace IMSApiDotNet.Tests
 
         public void Dispose()
         {
-            api.imsapiShutdown();
-            // A failed init leaves its locator running, as it would until the process ends.
-            if (LocatorFactory.locator != null)
-            {
-                LocatorFactory.locator.shutdown();
-            }
-            if (node != null)
-            {
-                node.Stop();
-            }
+            Library.shutdown(api, node);
             if (other != null)
             {
                 other.Stop();
             }
         }
 
-        private static int freePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
-        /// <summary>
-        /// Starts from what a new process has: no locator and settings not yet read.
-        /// </summary>
         private int init(string clusterNodes)
         {
-            LocatorFactory.locator = null;
-            ArtesSettings.resetProperties();
-            Api.setProperty("daltenor.appid", "tests");
-            Api.setProperty("daltenor.artes.imon.agent", "false");
-            Api.setProperty("daltenor.artes.clusternodes", clusterNodes);
-            return api.imsapiInit();
+            return Library.init(api, clusterNodes, false);
         }
 
         private int startNode()
         {
-            int port = freePort();
+            int port = Library.freePort();
             node = new StandInNode(port);
             node.Start();
             return init("http://127.0.0.1:" + port);
@@ -146,19 +116,19 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void NoNodeListeningFailsTheLookup()
         {
-            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + freePort()));
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + Library.freePort()));
         }
 
         [Fact]
         public void UnusableClusterNodesSettingFailsTheLocator()
         {
-            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + freePort()));
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + Library.freePort()));
         }
 
         [Fact]
         public void ClusterWithoutTheServiceFailsTheLookup()
         {
-            int port = freePort();
+            int port = Library.freePort();
             node = new StandInNode(port);
             node.services.Remove("/imsapi/service");
             node.Start();
@@ -188,7 +158,7 @@ namespace IMSApiDotNet.Tests
         /// </summary>
         private int startCluster()
         {
-            int port = freePort(), otherPort = freePort();
+            int port = Library.freePort(), otherPort = Library.freePort();
             node = new StandInNode(port, otherPort);
             other = new StandInNode(otherPort, port);
             node.Start();
@@ -241,7 +211,7 @@ namespace IMSApiDotNet.Tests
             Assert.Equal(0, api.imsapiShutdown());
             node.Stop();
             node = null;
-            Assert.Equal(0, init(ArtesSettings.getProperty("daltenor.artes.clusternodes")));
+            Assert.Equal(0, init(com.daltenor.artes.ArtesSettings.getProperty("daltenor.artes.clusternodes")));
             IMSApiSessionContextStruct session;
             Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
         }

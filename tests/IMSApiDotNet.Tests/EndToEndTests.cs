@@ -19,6 +19,7 @@ namespace IMSApiDotNet.Tests
         private readonly Api api = Api.loadLibrary();
         private StandInNode node;
         private StandInNode other;
+        private string clusterNodes;
 
         public void Dispose()
         {
@@ -152,7 +153,7 @@ namespace IMSApiDotNet.Tests
             string[] values;
             Assert.NotEqual(0, api.regCheckLicense(new IMSApiSessionContextStruct(), "st", 1, new[] { "LICENSE" }, new[] { "KEY" }, out values));
         }
-    
+
         /// <summary>
         /// Two nodes of one cluster, each listing both; the client is configured with the first.
         /// </summary>
@@ -163,7 +164,8 @@ namespace IMSApiDotNet.Tests
             other = new StandInNode(otherPort, port);
             node.Start();
             other.Start();
-            return init("http://127.0.0.1:" + port);
+            clusterNodes = "http://127.0.0.1:" + port;
+            return init(clusterNodes);
         }
 
         [Fact]
@@ -190,11 +192,7 @@ namespace IMSApiDotNet.Tests
                 Assert.Equal(1, node.lookups + other.lookups);
                 System.Threading.Thread.Sleep(200);
                 Assert.Equal(0, api.regLogout(session));
-                DateTime deadline = DateTime.Now.AddSeconds(10);
-                while (node.lookups + other.lookups < 2 && DateTime.Now < deadline)
-                {
-                    System.Threading.Thread.Sleep(50);
-                }
+                Library.poll(() => node.lookups + other.lookups >= 2);
                 Assert.Equal(2, node.lookups + other.lookups);
             }
             finally
@@ -211,9 +209,9 @@ namespace IMSApiDotNet.Tests
             Assert.Equal(0, api.imsapiShutdown());
             node.Stop();
             node = null;
-            Assert.Equal(0, init(com.daltenor.artes.ArtesSettings.getProperty("daltenor.artes.clusternodes")));
+            Assert.Equal(0, init(clusterNodes));
             IMSApiSessionContextStruct session;
             Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
         }
-}
+    }
 }

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using com.daltenor.artes;
 using com.daltenor.artes.ihap;
 using com.daltenor.artes.imon.statistic;
@@ -42,6 +44,23 @@ namespace IMSApiDotNet.Tests
             Api.setProperty("daltenor.artes.imon.agent", agent.ToString());
             Api.setProperty("daltenor.artes.clusternodes", clusterNodes);
             return api.imsapiInit();
+        }
+
+        /// <summary>
+        /// Waits until the condition holds, at most ten seconds; false when it never did.
+        /// </summary>
+        public static bool poll(Func<bool> condition)
+        {
+            DateTime deadline = DateTime.Now.AddSeconds(10);
+            while (!condition())
+            {
+                if (DateTime.Now > deadline)
+                {
+                    return false;
+                }
+                Thread.Sleep(50);
+            }
+            return true;
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using com.daltenor.artes.imon.domain.entity;
 using com.daltenor.mes.imsapi.domain.container;
 using com.daltenor.stubs;
@@ -54,20 +53,6 @@ namespace IMSApiDotNet.Tests
             return CALLS + ",Groupings=Groupings,category=interface-method,sub2=IMSApiService,sub3=" + method + ",sub4=all";
         }
 
-        private static bool poll(Func<bool> condition)
-        {
-            DateTime deadline = DateTime.Now.AddSeconds(10);
-            while (!condition())
-            {
-                if (DateTime.Now > deadline)
-                {
-                    return false;
-                }
-                Thread.Sleep(50);
-            }
-            return true;
-        }
-
         [Fact]
         public void StatisticsCountTheCallsByInterfaceAndMethod()
         {
@@ -77,7 +62,7 @@ namespace IMSApiDotNet.Tests
                 ObjectInstance bean = ManagementFactory.getPlatformMBeanServer().getMBean(statistic(method));
                 return bean == null ? null : bean.getValue("NrOfCalls");
             };
-            Assert.True(poll(() => 2L.Equals(calls("mdataGetPartData"))), "mdataGetPartData: " + calls("mdataGetPartData"));
+            Assert.True(Library.poll(() => 2L.Equals(calls("mdataGetPartData"))), "mdataGetPartData: " + calls("mdataGetPartData"));
             Assert.Equal(1L, calls("regLogin"));
         }
 
@@ -96,7 +81,7 @@ namespace IMSApiDotNet.Tests
                     return beans != null && names.All(beans.ContainsKey) && beans[calls].values.TryGetValue("NrOfCalls", out count) && 2L.Equals(count);
                 }
             };
-            Assert.True(poll(reported));
+            Assert.True(Library.poll(reported));
             Assert.Equal(0, api.imsapiShutdown());
             lock (node.clients)
             {

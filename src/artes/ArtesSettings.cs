@@ -383,9 +383,9 @@ namespace com.daltenor.artes {
             }
             string protocol = null;
             string context = null;
-            // The list is assigned before validation, so a failure partway through leaves a
-            // partial non-null list, and later calls return early with it.
-            ArtesSettings.defaultClusterNodes = new System.Collections.Generic.List<System.Uri>();
+            // The list is assigned only after validation, so a failure partway through leaves it
+            // null, and later calls validate again.
+            System.Collections.Generic.List<System.Uri> nodes = new System.Collections.Generic.List<System.Uri>();
             string[] urlArr = urls.Split(new char[] { ',' });
             for (int urlNo = 0; urlNo < urlArr.Length; urlNo++) {
                 string urlNext = urlArr[urlNo];
@@ -410,13 +410,14 @@ namespace com.daltenor.artes {
                     if (!context.Equals(uri.AbsolutePath)) {
                         throw new ArtesRuntimeException("Property '" + ArtesPropertyNames.PROP_ARTES_CLUSTERNODES + "' must define the same context for all url's.");
                     }
-                    ArtesSettings.defaultClusterNodes.Add(uri);
+                    nodes.Add(uri);
                 } catch (System.UriFormatException) {
                     throw new ArtesRuntimeException("Property '" + ArtesPropertyNames.PROP_ARTES_CLUSTERNODES + "' contained a malformed url.");
                 }
             }
             // Secure mode follows the common scheme of the list.
             ArtesSettings.secure = protocol.Equals("https") ? true : false;
+            ArtesSettings.defaultClusterNodes = nodes;
         }
 
         /// <summary>

@@ -120,10 +120,20 @@ namespace IMSApiDotNet.Tests
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + Library.freePort()));
         }
 
+        /// <summary>
+        /// A setting whose second url is unusable fails again on the next init, though its first
+        /// url names a node that answers.
+        /// </summary>
         [Fact]
         public void UnusableClusterNodesSettingFailsTheLocator()
         {
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("ftp://127.0.0.1:" + Library.freePort()));
+
+            int port = Library.freePort();
+            node = new StandInNode(port);
+            node.Start();
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, init("http://127.0.0.1:" + port + ",ftp://127.0.0.1:" + port));
+            Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_LOCATOR_INIT_FAILED, api.imsapiInit());
         }
 
         [Fact]

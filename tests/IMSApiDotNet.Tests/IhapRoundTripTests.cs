@@ -98,6 +98,15 @@ namespace IMSApiDotNet.Tests
             AssertRoundTrip(type, values);
         }
 
+        /// <summary>
+        /// FileAttributes' values are not its constants' positions: Hidden is 2 at position 1.
+        /// </summary>
+        [Theory, MemberData(nameof(Versions))]
+        public void EnumsWithOwnValues(ProtocolType type)
+        {
+            AssertRoundTrip(type, FileAttributes.Hidden, FileAttributes.Directory);
+        }
+
         [Theory, MemberData(nameof(Versions))]
         public void StringsAndDates(ProtocolType type)
         {

@@ -73,7 +73,7 @@ namespace com.daltenor.artes.ihap.serialize
 
         /// <summary>
         /// The header always carries the class hash, whatever the protocol. BINARY_HASH then sends
-        /// the numeric value, and BINARY_FIELD sends the constant's name.
+        /// the constant's position, and BINARY_FIELD sends the constant's name.
         /// </summary>
         public virtual void writeObject(object obj, IhapDataWriter output)
         {
@@ -91,9 +91,8 @@ namespace com.daltenor.artes.ihap.serialize
             }
             if (_protocolMapping.getProtocolType().Equals(ProtocolType.BINARY_HASH))
             {
-                // Unboxing to int requires an enum whose underlying type is int. The reader uses
-                // this number as a position in _enumValues.
-                output.writeInt((int)obj);
+                // The reader uses this number as a position in _enumValues.
+                output.writeInt(Array.IndexOf(_enumValues, obj));
             }
             else
             {
@@ -106,7 +105,7 @@ namespace com.daltenor.artes.ihap.serialize
             object res = null;
             // Read in both protocols because writeObject always sends it.
             var aHashCode = input.readLong();
-            if (!_serializingClass.IsEnum)
+            if (_serializingClass.IsEnum)
             {
                 if (_protocolMapping.getProtocolType().Equals(ProtocolType.BINARY_HASH) && _classHashCode != aHashCode)
                 {

@@ -124,10 +124,10 @@ namespace com.daltenor.artes.ihap
                 if (contextIdx > hostStartIdx)
                 {
                     string contextAndService = sUrl.Substring(contextIdx);
-                    // Indexing element 0 throws IndexOutOfRangeException when the interface lacks
-                    // ServiceDescription, so the null branch below is reached only if the array
-                    // holds a null.
-                    ServiceDescription description = (ServiceDescription)interfaceClass.GetCustomAttributes(typeof(ServiceDescription), false)[0];
+                    // description is null when the interface lacks ServiceDescription, and the
+                    // branch below then takes the context from the url.
+                    object[] descriptions = interfaceClass.GetCustomAttributes(typeof(ServiceDescription), false);
+                    ServiceDescription description = descriptions.Length > 0 ? (ServiceDescription)descriptions[0] : null;
                     if (description == null)
                     {
                         // Without a description, the context is the first path segment, e.g.
@@ -323,6 +323,7 @@ namespace com.daltenor.artes.ihap
                         // A ProtocolError status means WebException carries the HTTP response, so
                         // the cast gets the real status code.
                         HttpStatusCode errorResponseCode = ((HttpWebResponse) webExc.Response).StatusCode;
+                        try { webExc.Response.Close(); } catch (Exception ignored) { }
                         if (HttpStatusCodeHelper.isRepeatable(errorResponseCode))
                         {
                             throw new HttpException("ProtocolError", errorResponseCode);

@@ -253,6 +253,7 @@ namespace com.daltenor.artes.ihap.http
             // unchecked.
             if (httpWebResponse.StatusCode.Equals(HttpStatusCode.OK) && (tagAkut == null || tagAkut.Length == 0 || !tagAkut.Equals(httpRequestNrStr)))
             {
+                httpWebResponse.Close();
                 throw new CommunicationException("Http request to " + reqUrl + " failed. Server response clashes client request! Repeated request number from server is differing: Client=" + httpRequestNrStr + ", Server=" + tagAkut + ". Please ensure, that there is no http caching active on this network! dalteNor.MES.Suite can't work properly with http caching!");
             }
 
@@ -325,6 +326,11 @@ namespace com.daltenor.artes.ihap.http
             catch (Exception e)
             {
                 LogHandler.log(ArtesConstants.ARTES_LOGGER, LogLevel.TRACE, "HTTP GET failed Exception: " + e.Message);
+                // An HTTP error status comes as a WebException that holds the response.
+                if (e is WebException && ((WebException)e).Response != null)
+                {
+                    ((WebException)e).Response.Close();
+                }
                 throw e;
             }
             finally

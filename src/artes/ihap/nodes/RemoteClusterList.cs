@@ -134,18 +134,21 @@ namespace com.daltenor.artes.ihap.nodes
         }
 
         /// <summary>
-        /// This runs without taking the lock.
+        /// This runs while holding the lock.
         /// </summary>
         public RemoteClusterNode getRemoteClusterNodeForUrl(Uri url)
         {
             RemoteClusterNode matchingNode = null;
-            foreach (RemoteClusterNode node in this.remoteClusterNodesById.Values)
+            lock (this)
             {
-                ClusterNode cNode = node.getClusterNode();
-                if (cNode.isURLMatching(url.ToString()))
+                foreach (RemoteClusterNode node in this.remoteClusterNodesById.Values)
                 {
-                    matchingNode = node;
-                    break;
+                    ClusterNode cNode = node.getClusterNode();
+                    if (cNode.isURLMatching(url.ToString()))
+                    {
+                        matchingNode = node;
+                        break;
+                    }
                 }
             }
             return matchingNode;
@@ -262,15 +265,18 @@ namespace com.daltenor.artes.ihap.nodes
 
         /// <summary>
         /// Returns the first node in comparator order, or null when the list is empty. It runs
-        /// without the lock.
+        /// while holding the lock.
         /// </summary>
         public virtual RemoteClusterNode getAnActiveNode()
         {
-            if (this.remoteClusterNodesById.Count == 0)
+            lock (this)
             {
-                return null;
+                if (this.remoteClusterNodesById.Count == 0)
+                {
+                    return null;
+                }
+                return this.getSortedNodes()[0];
             }
-            return this.getSortedNodes()[0];
         }
 
         /// <summary>

@@ -293,8 +293,10 @@ namespace com.daltenor.artes.ihap.nodes {
 						}
 					}
 
-					// Needs a current URL on both nodes; a null current URL throws here.
-					int result = o1.getCurrentUrl().Host.CompareTo(o2.getCurrentUrl().Host);
+					// A node without a current URL has no host and sorts before nodes that have one.
+					string host1 = o1.getCurrentUrl() == null ? null : o1.getCurrentUrl().Host;
+					string host2 = o2.getCurrentUrl() == null ? null : o2.getCurrentUrl().Host;
+					int result = string.Compare(host1, host2);
 					if (result < 0) {
 						return -1;
 					} else if (result > 0) {

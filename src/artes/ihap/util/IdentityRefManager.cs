@@ -175,8 +175,24 @@ namespace com.daltenor.artes.ihap.util
 				{
 					_keys[index] = null;
 					_size--;
+					int result = _values[index];
+					index = ((index+1) % mask);
+					while(_keys[index] != null)
+					{
+						Object moved = _keys[index];
+						int movedValue = _values[index];
+						_keys[index] = null;
+						int slot = ((IdentityHashCodeProvider.identityHashCode(moved) % mask) & mask);
+						while(_keys[slot] != null)
+						{
+							slot = ((slot+1) % mask);
+						}
+						_keys[slot] = moved;
+						_values[slot] = movedValue;
+						index = ((index+1) % mask);
+					}
 					// Returns the removed key's value, or NULL when the key is absent.
-					return _values[index];
+					return result;
 				}
 				index = ((index+1) % mask);
 			}

@@ -13,8 +13,8 @@ namespace com.daltenor.artes.ihas {
 	[ComVisible(false)]
 	public class ServiceLocator {
 		/// <summary>
-		/// Cache keyed by interface type only; the service name is not part of the key. The
-		/// dictionary has no locking.
+		/// Cache keyed by interface type only; the service name is not part of the key. Access
+		/// to the dictionary is synchronized on the dictionary itself.
 		/// </summary>
 		private static System.Collections.Generic.Dictionary<System.Type, System.Object> lookupedServices = new System.Collections.Generic.Dictionary<System.Type, System.Object>();
 
@@ -26,12 +26,14 @@ namespace com.daltenor.artes.ihas {
 			IMethodCaller ret = null;
 
 			// A null lookup result is cached too and returned on later calls.
+			lock (lookupedServices) {
 			if (!lookupedServices.ContainsKey(interfaceClass)) {
 				IhapLocator locator = LocatorFactory.getLocator();
 		        ret = locator.lookup(interfaceClass);
 				lookupedServices.Add(interfaceClass, ret);
 			} else {
 				ret = (IMethodCaller) lookupedServices[interfaceClass];
+			}
 			}
 			return ret;
 		}
@@ -47,12 +49,14 @@ namespace com.daltenor.artes.ihas {
 
 			// If the interface is already cached, the cached service is returned even when the
 			// service name differs.
+			lock (lookupedServices) {
 			if (!lookupedServices.ContainsKey(interfaceClass)) {
 				IhapLocator locator = LocatorFactory.getLocator();
 				ret = locator.lookup(interfaceClass, serviceName);
 				lookupedServices.Add(interfaceClass, ret);
 			} else {
 				ret = (IMethodCaller) lookupedServices[interfaceClass];
+			}
 			}
 
 			return ret;
@@ -63,7 +67,9 @@ namespace com.daltenor.artes.ihas {
 		/// @since 6.1.0 </summary>
 		public static void clearLookupedServices() {
 			// Later calls perform a new lookup through the locator.
-			lookupedServices.Clear();
+			lock (lookupedServices) {
+				lookupedServices.Clear();
+			}
 		}
 
 	}

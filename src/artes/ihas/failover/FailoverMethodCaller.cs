@@ -157,7 +157,7 @@ namespace com.daltenor.artes.ihas.failover
                     {
                         // Object methods are answered locally from the interface name and are
                         // never sent to the remote side.
-                        if (methodName.Equals("getHashCode"))
+                        if (methodName.Equals("GetHashCode"))
                         {
                             result = this.interfaceClass.FullName.GetHashCode();
                         }
@@ -266,7 +266,7 @@ namespace com.daltenor.artes.ihas.failover
                             runningCalls.Remove(Thread.CurrentThread);
                             // notify all threads that are waiting for lock to
                             // release
-                            System.Threading.Monitor.Pulse(runningCalls);
+                            System.Threading.Monitor.PulseAll(runningCalls);
 
                             // A balancer is started only after a call has finished, and only if no
                             // balancer is already running.

@@ -23,8 +23,11 @@ namespace com.daltenor.artes.ihas.xml
 		public virtual string format(NameValueCollection settings, bool fullFormat)
 		{
 			StringBuilder xml = new StringBuilder();
-			xml.Append(XmlFormatConstants.XML_HEADER);
-			xml.Append(XmlFormatConstants.CR_LF);
+			if (fullFormat)
+			{
+				xml.Append(XmlFormatConstants.XML_HEADER);
+				xml.Append(XmlFormatConstants.CR_LF);
+			}
 			xml.Append(XmlFormatConstants.START_TAG);
 			xml.Append(XmlFormatConstants.TAG_SETTINGS);
 			xml.Append(XmlFormatConstants.END_TAG);

@@ -74,7 +74,7 @@ namespace com.daltenor.artes.ihas.xml {
 				XmlFormatHelper.addAttributeValue(buf, XmlFormatConstants.ATT_API, businessAPI != null ? businessAPI.FullName : "");
 				// Start time uses the format "yyyy-MM-dd HH:mm:ss", such as "2000-01-02 03:04:05",
 				// with no time zone.
-				XmlFormatHelper.addAttributeValue(buf, XmlFormatConstants.ATT_STARTED, started.ToString(DATE_FORMAT));
+				XmlFormatHelper.addAttributeValue(buf, XmlFormatConstants.ATT_STARTED, started.ToString(DATE_FORMAT, System.Globalization.CultureInfo.InvariantCulture));
 				XmlFormatHelper.addAttributeValue(buf, XmlFormatConstants.ATT_REQUESTS, System.Convert.ToString(nrOfRequests));
 				XmlFormatHelper.addAttributeValue(buf, XmlFormatConstants.ATT_FAILURES, System.Convert.ToString(nrOfFailures));
 			}

@@ -160,7 +160,7 @@ namespace com.daltenor.artes.imon
         {
             // lastCommand is set only once the worker has taken a command; before that this and
             // getCommandName have no command to read.
-            DateTime d = new DateTime(lastCommand.timestamp);
+            DateTime d = com.daltenor.util.Tools.convertMillisToDateTime(lastCommand.timestamp);
             return d;
         }
 
@@ -337,6 +337,17 @@ namespace com.daltenor.artes.imon
             catch (Exception)
             {
                 // bean server is not longer available?
+                foreach (Object deltaKey in deltas.Keys)
+                {
+                    Hashtable sentRow = (Hashtable)lastData[deltaKey];
+                    if (sentRow != null)
+                    {
+                        foreach (AgentAttribute sentAttr in (AgentAttribute[])deltas[deltaKey])
+                        {
+                            sentRow.Remove(sentAttr.index);
+                        }
+                    }
+                }
             }
             // remove unknown and unregistered beans
             for (int i = managedObjects.Count - 1; i >= 0; i--)

@@ -326,7 +326,7 @@ namespace com.daltenor.artes.imon.jmx
             long mem = -1;
             try
             {
-                string strCount = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_Process", "HandleCount");
+                string strCount = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_Process WHERE ProcessId = " + getPid(), "HandleCount");
                 mem = Int64.Parse(strCount);
             }
             catch (System.Exception)

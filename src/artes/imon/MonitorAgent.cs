@@ -560,7 +560,13 @@ namespace com.daltenor.artes.imon
                             LogHandler.log(LogLevel.DEBUG, "Error while waiting for next command. Try later. Message: " + e.Message);
                             try
                             {
-                                Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                // After shutdown the loop ends at once instead: a process that
+                                // exits may abort this thread while getCommand waits, and a
+                                // sleep here would hold the exit back.
+                                if (!MonitorAgent.isShutdown)
+                                {
+                                    Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                }
                             }
                             catch (Exception)
                             {
@@ -699,8 +705,11 @@ namespace com.daltenor.artes.imon
                             try
                             {
                                 // After a failed command the worker pauses 60 seconds before
-                                // taking the next one.
-                                Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                // taking the next one, unless shutdown has begun, as above.
+                                if (!MonitorAgent.isShutdown)
+                                {
+                                    Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                }
                             }
                             catch (Exception)
                             {

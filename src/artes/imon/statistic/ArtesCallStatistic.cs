@@ -242,11 +242,13 @@ namespace com.daltenor.artes.imon.statistic
 						Thread t = new Thread(ct.Run);
 						// set thread name for log trace
 						t.Name = "StatisticWorker";
+						t.IsBackground = true;
 						t.Start();
 						this.ut = new UpdaterThread(this);
 						t = new Thread(ut.Run);
 						// set thread name for log trace
 						t.Name = "StatisticUpdater";
+						t.IsBackground = true;
 						t.Start();
 					}
 					else
@@ -261,11 +263,14 @@ namespace com.daltenor.artes.imon.statistic
 						}
 						// Items are unregistered before clearing so their management entries do
 						// not outlive the statistic.
-						foreach (StatisticItem item in this.items.Values)
+						lock (this.items)
 						{
-							item.unregister();
+							foreach (StatisticItem item in this.items.Values)
+							{
+								item.unregister();
+							}
+							this.items.Clear();
 						}
-						this.items.Clear();
 						this.lastInfo = null;
 					}
 				}
@@ -637,6 +642,8 @@ namespace com.daltenor.artes.imon.statistic
 					SimpleType.STRING,
 					SimpleType.STRING,
 					SimpleType.STRING,
+					SimpleType.STRING,
+					SimpleType.INTEGER,
 					SimpleType.LONG,
 					SimpleType.LONG,
 					SimpleType.LONG,
@@ -650,7 +657,12 @@ namespace com.daltenor.artes.imon.statistic
 				// create an empty TabularData
 				tableData = new TabularDataSupport(statisticType);
 				Object[] itemValues = null;
-				foreach (StatisticItem item in this.items.Values)
+				List<StatisticItem> currentItems;
+				lock (this.items)
+				{
+					currentItems = new List<StatisticItem>(this.items.Values);
+				}
+				foreach (StatisticItem item in currentItems)
 				{
 					// Only items with a positive interval and all descriptive fields set are
 					// exported, so unlimited ('*') items never appear in the table.
@@ -666,6 +678,7 @@ namespace com.daltenor.artes.imon.statistic
 							item.getCompletion(),
 							item.getDirection(),
 							item.getRemoteHost(),
+							item.getRemotePort(),
 							item.getNrOfCalls(),
 							item.getTotalDuration(),
 							item.getMinDuration(),
@@ -823,14 +836,17 @@ namespace com.daltenor.artes.imon.statistic
 						{
 							String key = statistic.createKey(info, catGrouping, intGrouping);
 							StatisticItem item = null;
-							if (statistic.contains(key))
+							lock (statistic.items)
 							{
-								item = statistic.getItem(key);
-							}
-							else
-							{
-								item = new StatisticItem(key, info, catGrouping, intGrouping);
-								statistic.items.Add(key, item);
+								if (statistic.contains(key))
+								{
+									item = statistic.getItem(key);
+								}
+								else
+								{
+									item = new StatisticItem(key, info, catGrouping, intGrouping);
+									statistic.items.Add(key, item);
+								}
 							}
 							item.addTransaction(info);
 						}
@@ -864,12 +880,15 @@ namespace com.daltenor.artes.imon.statistic
 					try
 					{
 						long currentTime = Tools.currentTimeMillis();
-						// Iterates the item dictionary without a lock while the consumer may add
-						// items; a resulting enumeration exception is swallowed and the pass
-						// retried next second.
-						foreach (StatisticItem item in this.statistic.items.Values)
+						// Iterates the item dictionary under its lock, which the consumer also
+						// holds while adding items.
+						IDictionary<System.String, StatisticItem> currentItems = this.statistic.items;
+						lock (currentItems)
 						{
-							item.cleanItem(currentTime);
+							foreach (StatisticItem item in currentItems.Values)
+							{
+								item.cleanItem(currentTime);
+							}
 						}
 						// Items are cleaned about once per second, so interval boundaries are
 						// honoured to roughly one second.

@@ -10,7 +10,7 @@ namespace com.daltenor.artes.imon.statistic {
 	internal class StatisticCallListener : CallListener {
 
 		/// <summary>
-		/// Calls in progress keyed by CallInfo; no locking is done here.
+		/// Calls in progress keyed by CallInfo; access is guarded by locking on this map.
 		/// </summary>
 		private Dictionary<CallInfo, TransactionInfo> activeCalls = new Dictionary<CallInfo, TransactionInfo>();
 
@@ -26,7 +26,9 @@ namespace com.daltenor.artes.imon.statistic {
 				TransactionInfo actInfo = new TransactionInfo(Direction.OUT, callInfo.getContext(), interfaceName[interfaceName.Length-1],
 					callInfo.getMethod().Name, callInfo.getRemoteHost(), callInfo.getRemotePort());
 				// Add throws if the same CallInfo is started twice before it finishes.
-				activeCalls.Add(callInfo, actInfo);
+				lock (activeCalls) {
+					activeCalls.Add(callInfo, actInfo);
+				}
 			}
 
 		}
@@ -34,9 +36,15 @@ namespace com.daltenor.artes.imon.statistic {
 		public virtual void finishCall(CallInfo callInfo, object result, Exception th) {
 			bool isMonitoringEnabled = ArtesSettings.isMonitoringDebugOn() || !MonitorAgent.isMonitoringThread();
 			// A call started while monitoring was off is not in the map and is ignored here.
-			if (activeCalls.ContainsKey(callInfo) && isMonitoringEnabled) {
-				TransactionInfo actInfo = activeCalls[callInfo];
-				activeCalls.Remove(callInfo);
+			TransactionInfo actInfo = null;
+			lock (activeCalls) {
+				if (activeCalls.TryGetValue(callInfo, out actInfo) && isMonitoringEnabled) {
+					activeCalls.Remove(callInfo);
+				} else {
+					actInfo = null;
+				}
+			}
+			if (actInfo != null) {
 
 				CompletionType completion = CompletionType.REPLY;
 				// Any exception marks the call EXCEPTION, whatever the result value.

@@ -58,6 +58,9 @@ namespace com.daltenor.artes.imon.statistic.group {
             if (category.Equals(Category.NONE) && list.Count > 0) {
                 throw new System.ArgumentException("NONE category cannot added");
             }
+            if (category.Equals(Category.NONE)) {
+                return;
+            }
             if (contains(category)) {
                 throw new System.ArgumentException("Category is added already");
             }

@@ -164,9 +164,8 @@ namespace com.daltenor.util.platform
 			else
 			{ // generate nodeId by calc.
 				// The id is derived from host, setup name, instance dir and context joined with
-				// '|', so the same four values give the same id within one runtime.
-				// string.GetHashCode is not guaranteed stable across processes or framework
-				// versions.
+				// '|', so the same four values give the same id in every process.
+				// The hash is computed from the characters, independent of string.GetHashCode.
 				StringBuilder sb = new StringBuilder();
 				sb.Append(canonicalHostName);
 				sb.Append("|");
@@ -175,13 +174,23 @@ namespace com.daltenor.util.platform
 				sb.Append(platformInstanceDir);
 				sb.Append("|");
 				sb.Append(context);
-				int hashCode = sb.ToString().GetHashCode();
+				int hashCode = stableHash(sb.ToString());
 				// ensure that it is not in conflict with management node ID 0
 				this.nodeId = hashCode == 0 ? 1 : hashCode;
 			}
 
 			this.load = load;
 			this.lastUpdate = lastUpdated;
+		}
+
+		private static int stableHash(string s)
+		{
+			int h = 0;
+			foreach (char c in s)
+			{
+				h = unchecked(h * 31 + c);
+			}
+			return h;
 		}
 
 		public virtual string getClusterName()
@@ -220,16 +229,17 @@ namespace com.daltenor.util.platform
 			// not just this one.
 			lock (syncObj)
 			{
+				List<ListenEndpoint> copy = newEndpoints == null ? null : new List<ListenEndpoint>(newEndpoints);
 				endpoints.Clear();
 
 				// A null argument leaves the node with no endpoints rather than keeping the old
 				// ones.
-				if (newEndpoints == null)
+				if (copy == null)
 				{
 					return;
 				}
 
-				endpoints.AddRange(newEndpoints);
+				endpoints.AddRange(copy);
 				endpoints.Sort(new ListenEndpoint.ListenEndpointComparator());
 			}
 		}

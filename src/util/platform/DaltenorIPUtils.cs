@@ -75,7 +75,7 @@ namespace com.daltenor.util.platform
                 for (int i = 0; i < INADDR4SZ; i++)
                 {
                     // int.Parse also accepts a sign and surrounding white space, so "+1" passes. A
-                    // value outside the int range throws OverflowException, which is not caught.
+                    // value outside the int range throws OverflowException, which returns null.
                     long tmp = int.Parse(currByte[i]);
                     if ((tmp < 0) || (tmp > 255))
                         return null;
@@ -83,6 +83,10 @@ namespace com.daltenor.util.platform
                 }
             }
             catch (FormatException)
+            {
+                return null;
+            }
+            catch (OverflowException)
             {
                 return null;
             }

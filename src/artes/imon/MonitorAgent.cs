@@ -160,7 +160,7 @@ namespace com.daltenor.artes.imon
         {
             // lastCommand is set only once the worker has taken a command; before that this and
             // getCommandName have no command to read.
-            DateTime d = new DateTime(lastCommand.timestamp);
+            DateTime d = com.daltenor.util.Tools.convertMillisToDateTime(lastCommand.timestamp);
             return d;
         }
 
@@ -337,6 +337,17 @@ namespace com.daltenor.artes.imon
             catch (Exception)
             {
                 // bean server is not longer available?
+                foreach (Object deltaKey in deltas.Keys)
+                {
+                    Hashtable sentRow = (Hashtable)lastData[deltaKey];
+                    if (sentRow != null)
+                    {
+                        foreach (AgentAttribute sentAttr in (AgentAttribute[])deltas[deltaKey])
+                        {
+                            sentRow.Remove(sentAttr.index);
+                        }
+                    }
+                }
             }
             // remove unknown and unregistered beans
             for (int i = managedObjects.Count - 1; i >= 0; i--)
@@ -549,7 +560,13 @@ namespace com.daltenor.artes.imon
                             LogHandler.log(LogLevel.DEBUG, "Error while waiting for next command. Try later. Message: " + e.Message);
                             try
                             {
-                                Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                // After shutdown the loop ends at once instead: a process that
+                                // exits may abort this thread while getCommand waits, and a
+                                // sleep here would hold the exit back.
+                                if (!MonitorAgent.isShutdown)
+                                {
+                                    Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                }
                             }
                             catch (Exception)
                             {
@@ -688,8 +705,11 @@ namespace com.daltenor.artes.imon
                             try
                             {
                                 // After a failed command the worker pauses 60 seconds before
-                                // taking the next one.
-                                Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                // taking the next one, unless shutdown has begun, as above.
+                                if (!MonitorAgent.isShutdown)
+                                {
+                                    Thread.Sleep((int)(60L * ArtesSettings.getMillisPerSecond()));
+                                }
                             }
                             catch (Exception)
                             {

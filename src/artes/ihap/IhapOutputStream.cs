@@ -130,7 +130,7 @@ namespace com.daltenor.artes.ihap
       // Full 65535-byte pieces get a continuation marker; e.g. 70000 bytes becomes one 65535 piece
       // and a final 4465-byte chunk.
       while (length > 0xffff) {
-        _os.WriteByte((byte)IhapService.IHAP_BINARY);
+        _os.WriteByte((byte)IhapService.IHAP_BINARY_CHUNK);
         _os.Write(buffer, offset, 0xffff);
         length -= 0xffff;
         offset += 0xffff;
@@ -142,7 +142,7 @@ namespace com.daltenor.artes.ihap
           _os.WriteByte((byte) (0x40 + length));
       }
       else {
-          _os.WriteByte((byte)IhapService.IHAP_BINARY_CHUNK);
+          _os.WriteByte((byte)IhapService.IHAP_BINARY);
           _os.WriteByte((byte) (length >> 8));
           _os.WriteByte((byte) length);
       }

@@ -41,8 +41,8 @@ namespace com.daltenor.artes.ihap
         internal const int IHAP_STRING = IhapConstants.STRING_FINAL_VALUE;
         internal const int IHAP_STRING_DIRECT = IhapConstants.SHORT_STRING_BASE;
         internal const int IHAP_STRING_DIRECT_MAX = IhapConstants.SHORT_STRING_MAX;
-        internal const int IHAP_BINARY = IhapConstants.BYTE_ARRAY_NFINAL_VALUE;
-        internal const int IHAP_BINARY_CHUNK = IhapConstants.BYTE_ARRAY_FINAL_VALUE;
+        internal const int IHAP_BINARY_CHUNK = IhapConstants.BYTE_ARRAY_NFINAL_VALUE;
+        internal const int IHAP_BINARY = IhapConstants.BYTE_ARRAY_FINAL_VALUE;
 
         internal const int IHAP_BOOLEAN_ARRAY = IhapConstants.BOOL_ARRAY_VALUE;
         internal const int IHAP_CHAR_ARRAY = IhapConstants.CHAR_ARRAY_VALUE;

@@ -65,7 +65,7 @@ namespace com.daltenor.artes.ihap
     {
       _os = os;
       // Mapping 1 is the hash mapping; the second constructor chooses 17 for any other type.
-      _protocolMapping = ProtocolMappingFactory.getMapping(1);
+      _protocolMapping = ProtocolMappingFactory.getMapping(IhapConstants.PROTOCOL_VERSION_HASH);
     }
     
     /// <summary>
@@ -78,7 +78,7 @@ namespace com.daltenor.artes.ihap
     public IhapOutputStream(Stream os, ProtocolType type)
     {
       _os = os;
-      _protocolMapping = ProtocolMappingFactory.getMapping((type.Equals(ProtocolType.BINARY_HASH))?1:17);
+      _protocolMapping = ProtocolMappingFactory.getMapping((type.Equals(ProtocolType.BINARY_HASH))?IhapConstants.PROTOCOL_VERSION_HASH:IhapConstants.PROTOCOL_VERSION_FIELD);
     }
 
     /// <summary>
@@ -129,17 +129,17 @@ namespace com.daltenor.artes.ihap
       
       // Full 65535-byte pieces get a continuation marker; e.g. 70000 bytes becomes one 65535 piece
       // and a final 4465-byte chunk.
-      while (length > 0xffff) {
+      while (length > IhapConstants.BLOCK_SIZE) {
         _os.WriteByte((byte)IhapService.IHAP_BINARY_CHUNK);
-        _os.Write(buffer, offset, 0xffff);
-        length -= 0xffff;
-        offset += 0xffff;
+        _os.Write(buffer, offset, IhapConstants.BLOCK_SIZE);
+        length -= IhapConstants.BLOCK_SIZE;
+        offset += IhapConstants.BLOCK_SIZE;
       }
 
       // A final chunk of up to 15 bytes stores its length in a single tag byte (0x40 + length); a
       // zero-length array is just 0x40.
-      if (length <= 15) {
-          _os.WriteByte((byte) (0x40 + length));
+      if (length <= IhapConstants.SHORT_BYTE_ARRAY_MAX_LENGTH) {
+          _os.WriteByte((byte) (IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE + length));
       }
       else {
           _os.WriteByte((byte)IhapService.IHAP_BINARY);
@@ -450,17 +450,17 @@ namespace com.daltenor.artes.ihap
 
       // Compact forms: -16..47 in one byte (0x60 + v, so 0 gives 0x60); -2048..2047 in two with a
       // base of 0x98; -262144..262143 in three with a base of 0xa4.
-      if (-0x10 <= value && value <= 0x2f) {
-          buffer[pos++] = (byte) (value + 0x60);
+      if (IhapConstants.INT_1BYTE_MIN <= value && value <= IhapConstants.INT_1BYTE_MAX) {
+          buffer[pos++] = (byte) (value + IhapConstants.INT_1BYTE_BASE);
       }
-      else if (-0x800 <= value && value <= 0x7ff) {
+      else if (IhapConstants.INT_2BYTE_MIN <= value && value <= IhapConstants.INT_2BYTE_MAX) {
           // value >> 8 is an arithmetic shift, so negatives take tag bytes below the base, e.g. -1
           // gives 0x97 0xff.
-          buffer[pos++] = (byte) (0x98 + (value >> 8));
+          buffer[pos++] = (byte) (IhapConstants.INT_2BYTE_BASE + (value >> 8));
           buffer[pos++] = (byte) (value);
       }
-      else if (-0x40000 <= value && value <= 0x3ffff) {
-          buffer[pos++] = (byte) (0xa4 + (value >> 16));
+      else if (IhapConstants.INT_3BYTE_MIN <= value && value <= IhapConstants.INT_3BYTE_MAX) {
+          buffer[pos++] = (byte) (IhapConstants.INT_3BYTE_BASE + (value >> 16));
           buffer[pos++] = (byte) (value >> 8);
           buffer[pos++] = (byte) (value);
       }
@@ -486,19 +486,19 @@ namespace com.daltenor.artes.ihap
 
       // Long compact forms: -8..15 in one byte (0xB0 + v), then two bytes from base 0xc8, three
       // from 0xd4, five when it fits in 32 bits, and nine otherwise.
-      if (-0x08L <= value && value <= 0x0fL) {
-          buffer[pos++] = (byte) (value + 0xB0);
+      if (IhapConstants.LONG_1BYTE_MIN <= value && value <= IhapConstants.LONG_1BYTE_MAX) {
+          buffer[pos++] = (byte) (value + IhapConstants.LONG_1BYTE_BASE);
       }
-      else if (-0x800L <= value && value <= 0x7ffL) {
-          buffer[pos++] = (byte) (0xc8 + (value >> 8));
+      else if (IhapConstants.LONG_2BYTE_MIN <= value && value <= IhapConstants.LONG_2BYTE_MAX) {
+          buffer[pos++] = (byte) (IhapConstants.LONG_2BYTE_BASE + (value >> 8));
           buffer[pos++] = (byte) (value);
       }
-      else if (-0x40000L <= value && value <= 0x3ffffL) {
-          buffer[pos++] = (byte) (0xd4 + (value >> 16));
+      else if (IhapConstants.LONG_3BYTE_MIN <= value && value <= IhapConstants.LONG_3BYTE_MAX) {
+          buffer[pos++] = (byte) (IhapConstants.LONG_3BYTE_BASE + (value >> 16));
           buffer[pos++] = (byte) (value >> 8);
           buffer[pos++] = (byte) (value);
       }
-      else if (-0x80000000L <= value && value <= 0x7fffffffL) {
+      else if (IhapConstants.LONG_4BYTE_MIN <= value && value <= IhapConstants.LONG_4BYTE_MAX) {
           buffer[pos++] = (byte)IhapService.IHAP_LONG_INT;
           buffer[pos++] = ((byte) (value >> 24));
           buffer[pos++] = ((byte) (value >> 16));
@@ -565,7 +565,7 @@ namespace com.daltenor.artes.ihap
 
           // At 65535 code points a chunk marker goes out with its UTF-8 bytes, and counting starts
           // again from the next char.
-          if(sLen == 0xffff){
+          if(sLen == IhapConstants.BLOCK_SIZE){
               pos = _pos;
               
               if (IhapOutputStream.BUFFER_SIZE <= pos + 16) {

@@ -59,7 +59,7 @@ namespace com.daltenor.artes.ihap.serialize
         /// <seealso cref="ObjectDeSerializer#writeCode"/>
         protected internal override void writeCode(IhapDataWriter output)
         {
-            output.write(25);
+            output.write(IhapConstants.EXCEPTION_VALUE);
         }
 
         /// <summary>
@@ -231,19 +231,19 @@ namespace com.daltenor.artes.ihap.serialize
             // number of bytes is skipped and the text stays empty.
             switch (input.read())
             {
-                case 0:
+                case IhapConstants.NULL_VALUE:
                     break;
 
-                case 37:
+                case IhapConstants.REF_VALUE_1BYTE:
                     input.read();
                     break;
 
-                case 38:
+                case IhapConstants.REF_VALUE_2BYTE:
                     input.read();
                     input.read();
                     break;
 
-                case 39:
+                case IhapConstants.REF_VALUE_4BYTE:
                     input.read();
                     input.read();
                     input.read();
@@ -317,19 +317,19 @@ namespace com.daltenor.artes.ihap.serialize
             // The codes are the same as in readJavaCause; only the bytes are consumed.
             switch (input.read())
             {
-                case 0:
+                case IhapConstants.NULL_VALUE:
                     break;
 
-                case 37:
+                case IhapConstants.REF_VALUE_1BYTE:
                     input.read();
                     break;
 
-                case 38:
+                case IhapConstants.REF_VALUE_2BYTE:
                     input.read();
                     input.read();
                     break;
 
-                case 39:
+                case IhapConstants.REF_VALUE_4BYTE:
                     input.read();
                     input.read();
                     input.read();

@@ -23,7 +23,7 @@ namespace com.daltenor.artes.ihap.serialize
         /// </summary>
         override protected internal void writeCode(IhapDataWriter output)
         {
-            output.write(23);
+            output.write(IhapConstants.MAP_VALUE);
         }
 
         override protected internal void writeFields(Object obj, IhapDataWriter output)

@@ -183,7 +183,7 @@ namespace com.daltenor.artes.ihap.serialize
         {
             // 17 equals (1<<4)|1, which matches how ProtocolMappingFactory decodes a
             // field-protocol version.
-            return _type.Equals(ProtocolType.BINARY_HASH) ? 1 : 17 /* see protocol documentation */;
+            return _type.Equals(ProtocolType.BINARY_HASH) ? IhapConstants.PROTOCOL_VERSION_HASH : IhapConstants.PROTOCOL_VERSION_FIELD;
         }
 
         public virtual ProtocolType getProtocolType()
@@ -257,16 +257,16 @@ namespace com.daltenor.artes.ihap.serialize
                 {
                     switch (code)
                     {
-                        case 0x14:
+                        case IhapConstants.OBJECT_VALUE:
                             serializer = getSerializer(typeof(object));
                             break;
-                        case 0x15:
+                        case IhapConstants.ENUM_VALUE:
                             serializer = new EnumDeSerializer(this, typeof(object));
                             break;
-                        case 0x16:
+                        case IhapConstants.COLLECTION_VALUE:
                             serializer = new CollectionDeSerializer(this, typeof(object));
                             break;
-                        case 0x17:
+                        case IhapConstants.MAP_VALUE:
                             serializer = new MapDeSerializer(this, typeof(object));
                             break;
                     }

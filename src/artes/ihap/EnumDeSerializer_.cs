@@ -116,7 +116,7 @@ namespace com.daltenor.artes.ihap.serialize
             if (_protocolMapping.getProtocolType().Equals(ProtocolType.BINARY_HASH))
             {
                 // With no constants recorded, the index is consumed and the result stays null.
-                var aIndex = (int)input.readInt();
+                var aIndex = input.readInt();
                 if (_enumValues != null && _enumValues.Length > 0)
                 {
                     res = _enumValues[aIndex];

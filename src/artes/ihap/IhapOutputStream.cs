@@ -162,7 +162,7 @@ namespace com.daltenor.artes.ihap
       writeIdentifier();
 
       // call
-      write((int)IhapService.IHAP_CALL);
+      write(IhapService.IHAP_CALL);
 
       // method
       writeString(_protocolMapping.getOverloadMethodName(method));
@@ -190,7 +190,7 @@ namespace com.daltenor.artes.ihap
       writeIdentifier();
       
       // reply
-      write((int)IhapService.IHAP_REPLY);
+      write(IhapService.IHAP_REPLY);
 
       writeObject(value);
     }
@@ -205,7 +205,7 @@ namespace com.daltenor.artes.ihap
     { 
       writeIdentifier();
 
-      write((int)IhapService.IHAP_FAULT);
+      write(IhapService.IHAP_FAULT);
       
       writeInt((int)faultCode);
 
@@ -219,7 +219,7 @@ namespace com.daltenor.artes.ihap
 
     private void writeIdentifier()
     {
-      write((int)(IhapService.IHAP_IDENTIFIER));
+      write(IhapService.IHAP_IDENTIFIER);
       write(_protocolMapping.getVersion());
     }
 
@@ -368,7 +368,7 @@ namespace com.daltenor.artes.ihap
         // BitConverter uses host byte order; reading back as Int32 and then shifting gives
         // big-endian output whatever the host.
         byte[] bytes = System.BitConverter.GetBytes(floatValue);
-        int bits = (int)System.BitConverter.ToInt32(bytes, 0);
+        int bits = System.BitConverter.ToInt32(bytes, 0);
 
         buf[pos++] = (byte)IhapService.IHAP_DOUBLE_FLOAT;
         buf[pos++] = ((byte)(bits >> 24));
@@ -380,7 +380,7 @@ namespace com.daltenor.artes.ihap
       }
       else {
         byte[] bytes = System.BitConverter.GetBytes(value);
-        long bits = (long)System.BitConverter.ToInt64(bytes, 0);
+        long bits = System.BitConverter.ToInt64(bytes, 0);
 
           buf[pos++] = (byte)IhapService.IHAP_DOUBLE_DOUBLE;
           buf[pos++] = ((byte) (bits >> 56));
@@ -426,7 +426,7 @@ namespace com.daltenor.artes.ihap
 
       {
           byte[] bytes = System.BitConverter.GetBytes(value);
-          int bits = (int)System.BitConverter.ToInt32(bytes, 0);
+          int bits = System.BitConverter.ToInt32(bytes, 0);
 
           buf[pos++] = (byte)IhapService.IHAP_FLOAT_FLOAT;
           buf[pos++] = ((byte) (bits >> 24));

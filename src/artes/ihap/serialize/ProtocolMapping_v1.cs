@@ -172,11 +172,11 @@ namespace com.daltenor.artes.ihap.serialize
             for (int i = 0x50; i <= 0x8F; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.INT;
             for (int i = 0x90; i <= 0x9F; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.INT;
             for (int i = 0xA0; i <= 0xA7; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.INT;
-            for (int i = (int)0xA8; i <= (int)0xBF; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
-            for (int i = (int)0xC0; i <= (int)0xCF; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
-            for (int i = (int)0xD0; i <= (int)0xD7; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
+            for (int i = 0xA8; i <= 0xBF; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
+            for (int i = 0xC0; i <= 0xCF; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
+            for (int i = 0xD0; i <= 0xD7; i++) _codeSerializerMap[i&0xFF] = BasicDeSerializer.LONG;
             // Fills every code from 0xD8 up to 0xFF with the string serializer.
-            for (int i = (int)0xD8; i < _codeSerializerMap.Length; i++) _codeSerializerMap[i] = BasicDeSerializer.STRING;
+            for (int i = 0xD8; i < _codeSerializerMap.Length; i++) _codeSerializerMap[i] = BasicDeSerializer.STRING;
         }
 
         public virtual int getVersion()

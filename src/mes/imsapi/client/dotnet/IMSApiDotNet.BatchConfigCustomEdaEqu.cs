@@ -35,10 +35,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                // The service returns a general result object that is cast to the method-specific
-                // result type. If the cast fails, or the result is null, the exception is caught
+                // The stub casts the service's reply to the method-specific result type. If the
+                // cast fails, or the result is null, the exception is caught
                 // below and the method reports RES_ERR_IMSAPI_METHOD_FAILED with a null out array.
-                Result_batchGetRegisteredBatch result = (Result_batchGetRegisteredBatch)service.batchGetRegisteredBatch(sessionContext, stationNumber, processLayer, batchResultKeys);
+                Result_batchGetRegisteredBatch result = service.batchGetRegisteredBatch(sessionContext, stationNumber, processLayer, batchResultKeys);
                 // The server's result code is passed through unchanged. A non-failure code here
                 // does not mean the out values are non-null, because they are copied as the server
                 // returned them.
@@ -74,7 +74,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_batchGetBatchInfo result = (Result_batchGetBatchInfo)service.batchGetBatchInfo(sessionContext, stationNumber, batchInfoFilter, batchInfoResultKeys);
+                Result_batchGetBatchInfo result = service.batchGetBatchInfo(sessionContext, stationNumber, batchInfoFilter, batchInfoResultKeys);
                 returnValue = result.return_value;
                 batchInfoResultValues = result.batchInfoResultValues;
             }
@@ -104,7 +104,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_batchUnregBatch result = (Result_batchUnregBatch)service.batchUnregBatch(sessionContext, stationNumber, batchUploadKeyValues);
+                Result_batchUnregBatch result = service.batchUnregBatch(sessionContext, stationNumber, batchUploadKeyValues);
                 returnValue = result.return_value;
             }
             catch(System.Exception e)
@@ -134,7 +134,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configCreateParameters result = (Result_configCreateParameters)service.configCreateParameters(sessionContext, options, parameterUploadKeys, parameterUploadValues, parameterResultKeys);
+                Result_configCreateParameters result = service.configCreateParameters(sessionContext, options, parameterUploadKeys, parameterUploadValues, parameterResultKeys);
                 returnValue = result.return_value;
                 parameterResultValues = result.parameterResultValues;
             }
@@ -165,7 +165,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configUpdateParameters result = (Result_configUpdateParameters)service.configUpdateParameters(sessionContext, options, parameterUploadKeys, parameterUploadValues, parameterResultKeys);
+                Result_configUpdateParameters result = service.configUpdateParameters(sessionContext, options, parameterUploadKeys, parameterUploadValues, parameterResultKeys);
                 returnValue = result.return_value;
                 parameterResultValues = result.parameterResultValues;
             }
@@ -192,7 +192,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configGetParameters result = (Result_configGetParameters)service.configGetParameters(sessionContext, options, parameterFilter, parameterResultKeys);
+                Result_configGetParameters result = service.configGetParameters(sessionContext, options, parameterFilter, parameterResultKeys);
                 returnValue = result.return_value;
                 parameterResultValues = result.parameterResultValues;
             }
@@ -223,7 +223,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configDeleteParameters result = (Result_configDeleteParameters)service.configDeleteParameters(sessionContext, options, parameterFilter, parameterResultKeys);
+                Result_configDeleteParameters result = service.configDeleteParameters(sessionContext, options, parameterFilter, parameterResultKeys);
                 returnValue = result.return_value;
                 parameterResultValues = result.parameterResultValues;
             }
@@ -261,7 +261,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 
                 // The argument order differs from the wrapper's signature. Both key arrays are
                 // passed last, and the out arrays are not passed at all.
-                Result_configGetValues result = (Result_configGetValues)service.configGetValues(sessionContext, options, configContext, parameterFilter, parameterResultKeys, resultKeys);
+                Result_configGetValues result = service.configGetValues(sessionContext, options, configContext, parameterFilter, parameterResultKeys, resultKeys);
                 returnValue = result.return_value;
                 parameterResultValues = result.parameterResultValues;
                 resultValues = result.resultValues;
@@ -293,7 +293,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configUpdateValues result = (Result_configUpdateValues)service.configUpdateValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys);
+                Result_configUpdateValues result = service.configUpdateValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys);
                 returnValue = result.return_value;
                 resultValues = result.resultValues;
             }
@@ -325,7 +325,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configDeleteValues result = (Result_configDeleteValues)service.configDeleteValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys);
+                Result_configDeleteValues result = service.configDeleteValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys);
                 returnValue = result.return_value;
                 resultValues = result.resultValues;
             }
@@ -356,7 +356,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_configGetDimensionValues result = (Result_configGetDimensionValues)service.configGetDimensionValues(sessionContext, options, dimensionFilter);
+                Result_configGetDimensionValues result = service.configGetDimensionValues(sessionContext, options, dimensionFilter);
                 returnValue = result.return_value;
                 resultValues = result.resultValues;
             }
@@ -394,7 +394,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_customFunction result = (Result_customFunction)service.customFunction(sessionContext, methodName, inArgs);
+                Result_customFunction result = service.customFunction(sessionContext, methodName, inArgs);
                 returnValue = result.return_value;
                 outArgs = result.outArgs;
                 // The server's custom error text replaces the empty default only when the call
@@ -428,7 +428,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_customGetDbObjectMetaData result = (Result_customGetDbObjectMetaData)service.customGetDbObjectMetaData(sessionContext, stationName, dbObjectFilterKeyValues, dbColumnMetaDataResultKeys);
+                Result_customGetDbObjectMetaData result = service.customGetDbObjectMetaData(sessionContext, stationName, dbObjectFilterKeyValues, dbColumnMetaDataResultKeys);
                 returnValue = result.return_value;
                 dbColumnMetaDataResultValues = result.dbColumnMetaDataResultValues;
             }
@@ -459,7 +459,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_customGetDbObjectData result = (Result_customGetDbObjectData)service.customGetDbObjectData(sessionContext, stationName, dbObjectSearchKeyValues, dbColumnFilterKeys, dbColumnFilterValues, dbColumnOrderKeys, dbColumnOrderValues, dbColumnResultKeys);
+                Result_customGetDbObjectData result = service.customGetDbObjectData(sessionContext, stationName, dbObjectSearchKeyValues, dbColumnFilterKeys, dbColumnFilterValues, dbColumnOrderKeys, dbColumnOrderValues, dbColumnResultKeys);
                 returnValue = result.return_value;
                 dbColumnResultValues = result.dbColumnResultValues;
             }
@@ -496,7 +496,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_customModifyDbObjectData result = (Result_customModifyDbObjectData)service.customModifyDbObjectData(sessionContext, stationName, dbObjectModifyKeyValues, dbColumnInsertKeys, dbColumnInsertValues, dbColumnInsertResultKeys, dbColumnUpdateKeys, dbColumnUpdateValues, dbColumnUpdateResultKeys, dbRowDeleteFilterKeys, dbRowDeleteFilterValues);
+                Result_customModifyDbObjectData result = service.customModifyDbObjectData(sessionContext, stationName, dbObjectModifyKeyValues, dbColumnInsertKeys, dbColumnInsertValues, dbColumnInsertResultKeys, dbColumnUpdateKeys, dbColumnUpdateValues, dbColumnUpdateResultKeys, dbRowDeleteFilterKeys, dbRowDeleteFilterValues);
                 returnValue = result.return_value;
                 // The three result arrays are copied only after the result code has been read.
                 // After a completed call each holds exactly what the server returned for its own
@@ -540,7 +540,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 
                 // Only the result-key arrays are sent. The matching value arrays are filled solely
                 // from the server result below.
-                Result_customGetFunctionInfo result = (Result_customGetFunctionInfo)service.customGetFunctionInfo(sessionContext, functionInfoFilterKeyValues, functionInfoResultKeys, parameterInfoResultKeys, returnInfoResultKeys, errorCodeResultKeys);
+                Result_customGetFunctionInfo result = service.customGetFunctionInfo(sessionContext, functionInfoFilterKeyValues, functionInfoResultKeys, parameterInfoResultKeys, returnInfoResultKeys, errorCodeResultKeys);
                 returnValue = result.return_value;
                 functionInfoResultValues = result.functionInfoResultValues;
                 parameterInfoResultValues = result.parameterInfoResultValues;
@@ -574,7 +574,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_customGetFunctions result = (Result_customGetFunctions)service.customGetFunctions(sessionContext, functionFilterKeyValues, functionInfoResultKeys);
+                Result_customGetFunctions result = service.customGetFunctions(sessionContext, functionFilterKeyValues, functionInfoResultKeys);
                 returnValue = result.return_value;
                 functionInfoResultValues = result.functionInfoResultValues;
             }
@@ -605,7 +605,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_edaGetNextFreeExternalData result = (Result_edaGetNextFreeExternalData)service.edaGetNextFreeExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, functionMode, nextFreeExternalDataFilterKeys, nextFreeExternalDataFilterValues, nextFreeExternalDataResultKeys);
+                Result_edaGetNextFreeExternalData result = service.edaGetNextFreeExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, functionMode, nextFreeExternalDataFilterKeys, nextFreeExternalDataFilterValues, nextFreeExternalDataResultKeys);
                 returnValue = result.return_value;
                 nextFreeExternalDataResultValues = result.nextFreeExternalDataResultValues;
             }
@@ -635,7 +635,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_edaAssignExternalData result = (Result_edaAssignExternalData)service.edaAssignExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, assignExternalDataUploadKeys, assignExternalDataUploadValues);
+                Result_edaAssignExternalData result = service.edaAssignExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, assignExternalDataUploadKeys, assignExternalDataUploadValues);
                 returnValue = result.return_value;
             }
             catch(System.Exception e)
@@ -665,7 +665,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_edaGetObjectsForExternalData result = (Result_edaGetObjectsForExternalData)service.edaGetObjectsForExternalData(sessionContext, stationNumber, objectExternalDataFilterKeys, objectExternalDataFilterValues, objectExternalDataResultKeys);
+                Result_edaGetObjectsForExternalData result = service.edaGetObjectsForExternalData(sessionContext, stationNumber, objectExternalDataFilterKeys, objectExternalDataFilterValues, objectExternalDataResultKeys);
                 returnValue = result.return_value;
                 objectExternalDataResultValues = result.objectExternalDataResultValues;
             }
@@ -696,7 +696,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_edaGetExternalDataForObject result = (Result_edaGetExternalDataForObject)service.edaGetExternalDataForObject(sessionContext, stationNumber, externalDataFilterKeys, externalDataFilterValues, externalDataResultKeys);
+                Result_edaGetExternalDataForObject result = service.edaGetExternalDataForObject(sessionContext, stationNumber, externalDataFilterKeys, externalDataFilterValues, externalDataResultKeys);
                 returnValue = result.return_value;
                 externalDataResultValues = result.externalDataResultValues;
             }
@@ -726,7 +726,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_edaManageExternalData result = (Result_edaManageExternalData)service.edaManageExternalData(sessionContext, stationNumber, functionMode, partGroupArray, partNumberArray, manageExternalData, externalDataValues);
+                Result_edaManageExternalData result = service.edaManageExternalData(sessionContext, stationNumber, functionMode, partGroupArray, partNumberArray, manageExternalData, externalDataValues);
                 returnValue = result.return_value;
             }
             catch(System.Exception e)
@@ -756,7 +756,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equCheckEquipmentData result = (Result_equCheckEquipmentData)service.equCheckEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, returnFailuresOnly, equipmentResultKeys);
+                Result_equCheckEquipmentData result = service.equCheckEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, returnFailuresOnly, equipmentResultKeys);
                 returnValue = result.return_value;
                 equipmentResultValues = result.equipmentResultValues;
             }
@@ -791,7 +791,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 // The upload keys and values are sent as parallel arrays, and the result values
                 // come back from the server. No result keys are sent, so the server fixes their
                 // layout.
-                Result_equUpdateEquipmentData result = (Result_equUpdateEquipmentData)service.equUpdateEquipmentData(sessionContext, stationNumber, setupFlag, serialNumber, workOrderNumber, processLayer, equipmentUploadKeys, equipmentUploadValues);
+                Result_equUpdateEquipmentData result = service.equUpdateEquipmentData(sessionContext, stationNumber, setupFlag, serialNumber, workOrderNumber, processLayer, equipmentUploadKeys, equipmentUploadValues);
                 returnValue = result.return_value;
                 equipmentResultValues = result.equipmentResultValues;
             }
@@ -822,7 +822,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equGetSetupEquipmentData result = (Result_equGetSetupEquipmentData)service.equGetSetupEquipmentData(sessionContext, stationNumber, equipmentSetupFilters, equipmentSetupResultKeys);
+                Result_equGetSetupEquipmentData result = service.equGetSetupEquipmentData(sessionContext, stationNumber, equipmentSetupFilters, equipmentSetupResultKeys);
                 returnValue = result.return_value;
                 equipmentSetupResultValues = result.equipmentSetupResultValues;
             }
@@ -853,7 +853,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equGetRequiredEquipmentData result = (Result_equGetRequiredEquipmentData)service.equGetRequiredEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, pmGroup, equipmentResultKeys);
+                Result_equGetRequiredEquipmentData result = service.equGetRequiredEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, pmGroup, equipmentResultKeys);
                 returnValue = result.return_value;
                 equipmentResultValues = result.equipmentResultValues;
             }
@@ -884,7 +884,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equGetRequiredEquipmentDetail result = (Result_equGetRequiredEquipmentDetail)service.equGetRequiredEquipmentDetail(sessionContext, stationNumber, requiredEquipmentFilterKeys, requiredEquipmentResultKeys);
+                Result_equGetRequiredEquipmentDetail result = service.equGetRequiredEquipmentDetail(sessionContext, stationNumber, requiredEquipmentFilterKeys, requiredEquipmentResultKeys);
                 returnValue = result.return_value;
                 requiredEquipmentResultValues = result.requiredEquipmentResultValues;
             }
@@ -914,7 +914,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equRemoveEquipment result = (Result_equRemoveEquipment)service.equRemoveEquipment(sessionContext, stationNumber, workOrderNumber, serialNumber, processLayer);
+                Result_equRemoveEquipment result = service.equRemoveEquipment(sessionContext, stationNumber, workOrderNumber, serialNumber, processLayer);
                 returnValue = result.return_value;
             }
             catch(System.Exception e)
@@ -943,7 +943,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                     return RES_ERR_IMSAPI_NOT_INITIALIZED;
                 }
                 
-                Result_equSetLocation result = (Result_equSetLocation)service.equSetLocation(sessionContext, stationNumber, equipmentNo, equipmentIndex, location);
+                Result_equSetLocation result = service.equSetLocation(sessionContext, stationNumber, equipmentNo, equipmentIndex, location);
                 returnValue = result.return_value;
             }
             catch(System.Exception e)

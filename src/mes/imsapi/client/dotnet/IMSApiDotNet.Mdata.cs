@@ -22,7 +22,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
     // Assigned before the try block so the caller gets null, not stale data, when the method is
     // not initialized or the call throws.
-    productInfoResultValues = (string[]) null;
+    productInfoResultValues = null;
     try
     {
       // This return leaves the method from inside the try block, so logEnd below is not called on
@@ -56,7 +56,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataBomVerify";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    bomResultValues = (string[]) null;
+    bomResultValues = null;
     try
     {
       if (!this.initialized)
@@ -82,7 +82,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetBomData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    bomDataResultValues = (string[]) null;
+    bomDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -107,7 +107,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetCalendarData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    calendarDataResultValues = (string[]) null;
+    calendarDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -132,7 +132,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetWorkplanData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    workplanDataResultValues = (string[]) null;
+    workplanDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -157,7 +157,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetFailureDataForStation";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    failureDataResultValues = (string[]) null;
+    failureDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -183,7 +183,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetFailureDefinition";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    failureDataResultValues = (string[]) null;
+    failureDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -233,7 +233,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataCreateWorkorder";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    workorderResultValues = (string[]) null;
+    workorderResultValues = null;
     try
     {
       if (!this.initialized)
@@ -282,8 +282,8 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetProductsForLineOrStation";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    bomResultValues = (string[]) null;
-    workplanResultValues = (string[]) null;
+    bomResultValues = null;
+    workplanResultValues = null;
     try
     {
       if (!this.initialized)
@@ -310,7 +310,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetMachineAssetStructure";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    machineAssetStructureValues = (string[]) null;
+    machineAssetStructureValues = null;
     try
     {
       if (!this.initialized)
@@ -338,10 +338,10 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetWorkplanActivities";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    workplanDataResultValues = (string[]) null;
-    activitiesDataResultValues = (string[]) null;
-    activityParamResultValues = (string[]) null;
-    deviceDataResultValues = (string[]) null;
+    workplanDataResultValues = null;
+    activitiesDataResultValues = null;
+    activityParamResultValues = null;
+    deviceDataResultValues = null;
     try
     {
       if (!this.initialized)
@@ -372,7 +372,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetContactData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    contactResultValues = (string[]) null;
+    contactResultValues = null;
     hasMore = false;
     try
     {
@@ -402,9 +402,9 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetStationConfiguration";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    stationConfigCodeResultValues = (string[]) null;
-    stationParamResultValues = (string[]) null;
-    stationLicenseResultValues = (string[]) null;
+    stationConfigCodeResultValues = null;
+    stationParamResultValues = null;
+    stationLicenseResultValues = null;
     try
     {
       if (!this.initialized)
@@ -434,7 +434,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetWorkorders";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    mdataGetWorkordersResultValues = (string[]) null;
+    mdataGetWorkordersResultValues = null;
     hasMore = false;
     try
     {
@@ -461,7 +461,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetCostCenter";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    mdataGetCostCenterValues = (string[]) null;
+    mdataGetCostCenterValues = null;
     hasMore = false;
     try
     {
@@ -488,7 +488,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetWageType";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    mdataGetWageTypeValues = (string[]) null;
+    mdataGetWageTypeValues = null;
     hasMore = false;
     try
     {
@@ -515,7 +515,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetUserData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    mdataGetUserDataValues = (string[]) null;
+    mdataGetUserDataValues = null;
     hasMore = false;
     try
     {
@@ -543,7 +543,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataChangeWorkorderBomData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    changeWorkorderBomResultValues = (string[]) null;
+    changeWorkorderBomResultValues = null;
     try
     {
       if (!this.initialized)
@@ -570,8 +570,8 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetOrderCluster";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    orderClusterHeadResultValues = (string[]) null;
-    orderClusterItemResultValues = (string[]) null;
+    orderClusterHeadResultValues = null;
+    orderClusterItemResultValues = null;
     // Reset together with both value arrays, so a failure never pairs old cluster data with a true
     // hasMore.
     hasMore = false;
@@ -626,8 +626,8 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataCreateOrderCluster";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    createOrderClusterResultValues = (string[]) null;
-    createOrderClusterItemResultValues = (string[]) null;
+    createOrderClusterResultValues = null;
+    createOrderClusterItemResultValues = null;
     try
     {
       if (!this.initialized)
@@ -655,9 +655,9 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataUpdateOrderCluster";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    createOrderClusterItemResultValues = (string[]) null;
-    updateOrderClusterItemResultValues = (string[]) null;
-    deleteOrderClusterItemResultValues = (string[]) null;
+    createOrderClusterItemResultValues = null;
+    updateOrderClusterItemResultValues = null;
+    deleteOrderClusterItemResultValues = null;
     try
     {
       if (!this.initialized)
@@ -686,7 +686,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetUserGroupData";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    mdataGetUserGroupDataValues = (string[]) null;
+    mdataGetUserGroupDataValues = null;
     try
     {
       if (!this.initialized)
@@ -712,8 +712,8 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     string method = "mdataGetFailureDataForPart";
     this.logBegin(method);
     int num = RES_ERR_IMSAPI_METHOD_FAILED;
-    failureDataValues = (string[]) null;
-    imageDataValues = (string[]) null;
+    failureDataValues = null;
+    imageDataValues = null;
     try
     {
       if (!this.initialized)

@@ -388,8 +388,7 @@ namespace com.daltenor.artes {
             System.Collections.Generic.List<System.Uri> nodes = new System.Collections.Generic.List<System.Uri>();
             string[] urlArr = urls.Split(new char[] { ',' });
             for (int urlNo = 0; urlNo < urlArr.Length; urlNo++) {
-                string urlNext = urlArr[urlNo];
-                string urlTmp = urlNext.Trim();
+                string urlTmp = urlArr[urlNo].Trim();
                 if (urlTmp.Length == 0) {
                     throw new ArtesRuntimeException("Property '" + ArtesPropertyNames.PROP_ARTES_CLUSTERNODES + "' contains an empty url.");
                 }

@@ -160,15 +160,12 @@ namespace com.daltenor.artes.imon
         {
             // lastCommand is set only once the worker has taken a command; before that this and
             // getCommandName have no command to read.
-            DateTime d = com.daltenor.util.Tools.convertMillisToDateTime(lastCommand.timestamp);
-            return d;
+            return com.daltenor.util.Tools.convertMillisToDateTime(lastCommand.timestamp);
         }
 
         public virtual String getCommandName()
         {
-            String commandName = "";
-            commandName = lastCommand.command;
-            return commandName;
+            return lastCommand.command;
         }
 
         internal virtual void initAgent()
@@ -287,7 +284,7 @@ namespace com.daltenor.artes.imon
             }
             try
             {
-                int orgPriority = (int)currentThread.Priority;
+                ThreadPriority orgPriority = currentThread.Priority;
                 currentThread.Priority = ThreadPriority.Lowest;
                 /// send measured data
                 if (deltas.Count > 0)
@@ -304,7 +301,7 @@ namespace com.daltenor.artes.imon
                     SendDeltaResult[] results = (SendDeltaResult[])monitorService.callMethod(
                         "sendDelta", 
                         new Object[] { header, objNames, attrs });
-                    currentThread.Priority = (ThreadPriority)(orgPriority);
+                    currentThread.Priority = orgPriority;
 		            /// check result from monitor service
                     foreach (SendDeltaResult result in results)
                     {
@@ -355,11 +352,11 @@ namespace com.daltenor.artes.imon
                 String localObjectName = managedObjects[i];
                 if (!localObjects.Contains(localObjectName))
                 {
-                    LogHandler.log(LogLevel.DEBUG, "local bean not longer available: " + localObjectName.ToString());
+                    LogHandler.log(LogLevel.DEBUG, "local bean not longer available: " + localObjectName);
                     try
                     {
                         monitorService.callMethod(
-                            "unregisterMXBean", new Object[] {header, localObjectName.ToString()});
+                            "unregisterMXBean", new Object[] {header, localObjectName});
                     }
                     catch (Exception)
                     {
@@ -665,8 +662,7 @@ namespace com.daltenor.artes.imon
                                             MonitorAgent.instance.managedObjects.Clear();
                                             MonitorAgent.instance.lastData.Clear();
                                             MonitorAgent.instance.skippedBeans.Clear();
-                                            DateTime time = DateTime.Now;
-                                            Random random = new Random((int)(time.Ticks));
+                                            Random random = new Random((int)DateTime.Now.Ticks);
                                             // The first reset measures at once; later resets wait
                                             // a random 0 to interval/2 seconds so many agents do
                                             // not reconnect at the same time. E.g. interval 60

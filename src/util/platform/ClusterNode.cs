@@ -381,8 +381,7 @@ namespace com.daltenor.util.platform
 					}
 					catch (System.UriFormatException)
 					{
-					  LogLevel logLevel = LogLevel.WARN;
-					  LogHandler.log (logLevel, "Can't construct URL for 'protocol=" + protocol + "', 'host=" + canonicalHostName + "', 'port=" + port + "', 'context=" + context + "'");
+					  LogHandler.log (LogLevel.WARN, "Can't construct URL for 'protocol=" + protocol + "', 'host=" + canonicalHostName + "', 'port=" + port + "', 'context=" + context + "'");
 					}
 				}
 			}

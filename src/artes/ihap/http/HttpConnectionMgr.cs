@@ -239,22 +239,17 @@ namespace com.daltenor.artes.ihap.http
             }
 
             // proof request from server
-            String tagAkut = null;
             // The server must echo the request number in the same header it received.
             String httpRequestNrFromServer = httpWebResponse.Headers[IHttpConstants.HTTP_HEADER_NAME_REQUEST_NR];
-            if (httpRequestNrFromServer != null)
-            {
-                tagAkut = httpRequestNrFromServer;
-            }
 
             // Only 200 responses are checked. A missing, empty or different echoed number means
             // the reply does not belong to this request. For example, if the client sent 42 and a
             // cache returns a reply carrying 17, this throws. Other status codes are returned
             // unchecked.
-            if (httpWebResponse.StatusCode.Equals(HttpStatusCode.OK) && (tagAkut == null || tagAkut.Length == 0 || !tagAkut.Equals(httpRequestNrStr)))
+            if (httpWebResponse.StatusCode.Equals(HttpStatusCode.OK) && (httpRequestNrFromServer == null || httpRequestNrFromServer.Length == 0 || !httpRequestNrFromServer.Equals(httpRequestNrStr)))
             {
                 httpWebResponse.Close();
-                throw new CommunicationException("Http request to " + reqUrl + " failed. Server response clashes client request! Repeated request number from server is differing: Client=" + httpRequestNrStr + ", Server=" + tagAkut + ". Please ensure, that there is no http caching active on this network! dalteNor.MES.Suite can't work properly with http caching!");
+                throw new CommunicationException("Http request to " + reqUrl + " failed. Server response clashes client request! Repeated request number from server is differing: Client=" + httpRequestNrStr + ", Server=" + httpRequestNrFromServer + ". Please ensure, that there is no http caching active on this network! dalteNor.MES.Suite can't work properly with http caching!");
             }
 
             return httpWebResponse;

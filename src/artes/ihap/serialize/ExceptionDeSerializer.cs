@@ -70,7 +70,7 @@ namespace com.daltenor.artes.ihap.serialize
         {
             // The leading long is read and discarded so that the field count that follows is read
             // at the right position.
-            long m1 = input.readLong();
+            input.readLong();
             object result = null;
             try
             {

@@ -270,9 +270,7 @@ namespace com.daltenor.artes.ihas.failover
 
                             // A balancer is started only after a call has finished, and only if no
                             // balancer is already running.
-                            bool isLoadBalancing = this.isLoadBalancing(loadBalancer,
-                                                                    lastResolveTime);
-                            if (isLoadBalancing)
+                            if (this.isLoadBalancing(loadBalancer, lastResolveTime))
                             {
                                 LogHandler.log(ArtesConstants.ARTES_LOGGER, LogLevel.DEBUG, "Load balancing necessary.");
                                 loadBalancer = new LoadBalancer(this, url);

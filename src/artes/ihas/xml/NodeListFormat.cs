@@ -176,8 +176,7 @@ namespace com.daltenor.artes.ihas.xml
              */
             // relevant ListenEndpoints grouped by version and address
             SortedList<string, List<ListenEndpoint>> ipv4Map = new SortedList<string, List<ListenEndpoint>>();
-            foreach(ListenEndpoint le in clusterNode.getListenEndpoints()) {
-                ListenEndpoint listenEndpoint = le;
+            foreach(ListenEndpoint listenEndpoint in clusterNode.getListenEndpoints()) {
                 if(listenEndpoint.isIpv6())
                     continue;
                 string address = listenEndpoint.getIpAddress();
@@ -194,14 +193,12 @@ namespace com.daltenor.artes.ihas.xml
                     ipv4Map.Add(address, listenEndpoints);
                 }
             } // for
-            foreach (string key in ipv4Map.Keys) {
-                string address = key;
+            foreach (string address in ipv4Map.Keys) {
                 addEndpoint(result, ipv4Map[address]);
             } // for
 
             SortedList<string, List<ListenEndpoint>> ipv6Map = new SortedList<string, List<ListenEndpoint>>();
-            foreach(ListenEndpoint le in clusterNode.getListenEndpoints()) {
-                ListenEndpoint listenEndpoint = le;
+            foreach(ListenEndpoint listenEndpoint in clusterNode.getListenEndpoints()) {
                 if(!listenEndpoint.isIpv6())
                     continue;
                 string address = listenEndpoint.getIpAddress();
@@ -216,8 +213,7 @@ namespace com.daltenor.artes.ihas.xml
                     ipv6Map.Add(address, listenEndpoints);
                 }
             } // for
-            foreach (string key in ipv6Map.Keys) {
-                string address = key;
+            foreach (string address in ipv6Map.Keys) {
                 addEndpoint(result, ipv6Map[address]);
             } // for
 

@@ -346,7 +346,6 @@ namespace com.daltenor.artes.imon.jmx
         /// </summary>
         private UsageMeasure getUsageMeasure()
         {
-            UsageMeasure measure = null;
             // Reflection equivalent for:
             // long cpu = GetCurrentProcess().TotalProcessorTime.TotalMilliseconds;
             long uptime = getProcessUptimeMillis();
@@ -360,8 +359,7 @@ namespace com.daltenor.artes.imon.jmx
             {
             }
 
-            measure = new UsageMeasure(uptime, cpu);
-            return measure;
+            return new UsageMeasure(uptime, cpu);
         }
 
         // Some native implementations for shared properties from this interface

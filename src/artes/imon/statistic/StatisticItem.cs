@@ -209,16 +209,14 @@ namespace com.daltenor.artes.imon.statistic {
 		/// @since 4.0
 		/// </summary>
 		public virtual string getCompletion() {
-			string ret = completion.ToString().ToLower();
-			return ret;
+			return completion.ToString().ToLower();
 		}
 
 		/// <summary>
 		/// @since 4.0
 		/// </summary>
 		public virtual string getDirection() {
-			string ret = direction.ToString().ToLower();
-			return ret;
+			return direction.ToString().ToLower();
 		}
 
 		/// <summary>

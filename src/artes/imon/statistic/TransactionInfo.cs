@@ -285,8 +285,7 @@ namespace com.daltenor.artes.imon.statistic
 		{
 			// The hash covers the same fields that Equals compares, so objects that are equal
 			// always get the same hash.
-			System.String hashcodeBuffer = ToString();
-			return hashcodeBuffer.GetHashCode();
+			return ToString().GetHashCode();
 		}
 
 		private int remotePort;

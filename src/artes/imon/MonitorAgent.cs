@@ -125,9 +125,9 @@ namespace com.daltenor.artes.imon
             if (instance != null)
             {
                 Command command = AgentCommand.DO_MEASURE.getCommand();
-                // Priority 3 makes this flush sort after commands with lower priority, so it is
+                // HIGH priority makes this flush sort after commands with lower priority, so it is
                 // taken from the end of the queue ahead of them.
-                command.priority = 3;
+                command.priority = (int)CommandPriority.HIGH;
                 instance.addCommand(command);
             }
         }
@@ -312,12 +312,12 @@ namespace com.daltenor.artes.imon
                             // Code 0 forgets the bean and its history so the next measure
                             // registers it again and sends all attributes; code 1 also puts it on
                             // the skip list. Other codes are ignored.
-                            case 0:
+                            case IMonitoringConstants.RESULT_BEAN_NOT_REGISTERED:
                                 // remove from current and last data
                                 managedObjects.Remove(localName);
                                 lastData.Remove(localName);
                                 break;
-                            case 1:
+                            case IMonitoringConstants.RESULT_SKIP_BEAN:
                                 // remove from current
                                 managedObjects.Remove(localName);
                                 // ignore/skip bean

@@ -42,7 +42,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     public override int imsapiGetLibraryVersion(out string versionString)
     {
       versionString = version;
-      return 0;
+      return RES_OK;
     }
     public int adviceGetAdvice(IMSApiSessionContextStruct sessionContext, string stationNumber, bool ignoreStationNumber, bool checkStationGroup, bool checkPartGroup, KeyValue[] adviceFilters, out Advice[] adviceArray)
     {

@@ -32,7 +32,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         /// </summary>
         public int imsapiInit()
         {
-            int result = 0x0;
+            int result = RES_OK;
             if (initialized)
             {
                 return RES_ERR_IMSAPI_ALREADY_INITIALIZED;
@@ -98,7 +98,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 {
                     LogHandler.log(LogLevel.FATAL, "api shutdown failed!", e);
                 }
-                return 0x0;
+                return RES_OK;
             }
         }
 

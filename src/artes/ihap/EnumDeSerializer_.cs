@@ -24,7 +24,7 @@ namespace com.daltenor.artes.ihap.serialize
     public class EnumDeSerializer : DeSerializer
     {
         private System.Enum[] _enumValues;
-        private Dictionary<String, System.Enum> _enumConstantsNameApp = new Dictionary<String, System.Enum>();
+        private Dictionary<String, System.Enum> _enumConstantsByName = new Dictionary<String, System.Enum>();
 
         private ProtocolMapping _protocolMapping;
         private Type _serializingClass;
@@ -54,7 +54,7 @@ namespace com.daltenor.artes.ihap.serialize
                 {
                     var v = (Enum)Enum.Parse(_serializingClass, item.Name, false);
                     _enumValues[index] = v;
-                    _enumConstantsNameApp.Add(v.ToString("G"), v);
+                    _enumConstantsByName.Add(v.ToString("G"), v);
                     if (enumDefault == null && item.GetCustomAttributes(typeof(EnumDefault), false).Length == 1)
                     {
                         enumDefault = v;
@@ -125,11 +125,11 @@ namespace com.daltenor.artes.ihap.serialize
             else
             {
                 string val = input.readString();
-                if (_enumConstantsNameApp != null)
+                if (_enumConstantsByName != null)
                 {
-                    if (val != null && _enumConstantsNameApp.ContainsKey(val))
+                    if (val != null && _enumConstantsByName.ContainsKey(val))
                     {
-                        res = _enumConstantsNameApp[val];
+                        res = _enumConstantsByName[val];
                     }
                     // A name that is null or not known locally falls back to the EnumDefault
                     // constant. Without one, this throws.

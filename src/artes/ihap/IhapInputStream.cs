@@ -255,8 +255,8 @@ namespace com.daltenor.artes.ihap
 			code = read();
 			if (code == IhapConstants.DATE_VALUE)
 			{
-				long value_Renamed = parseLong();
-				System.DateTime d = Tools.convertMillisToDateTime(value_Renamed);
+				long millis = parseLong();
+				System.DateTime d = Tools.convertMillisToDateTime(millis);
 				addRef(d);
 				return d;
 			}
@@ -574,9 +574,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readBoolean());
 			}
-			bool[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			bool[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual byte[] readByteArray()
@@ -638,9 +638,9 @@ namespace com.daltenor.artes.ihap
 				// error
 				throw expect("short/final byte array value", code);
 			}
-			byte[] value_Renamed = baos.ToArray();
-			addRef(value_Renamed);
-			return value_Renamed;
+			byte[] result = baos.ToArray();
+			addRef(result);
+			return result;
 		}
 		
 		public virtual char[] readCharArray()
@@ -664,9 +664,9 @@ namespace com.daltenor.artes.ihap
 			{
 				throw expect("char array value", code);
 			}
-			char[] value_Renamed = readString().ToCharArray();
-			addRef(value_Renamed);
-			return value_Renamed;
+			char[] result = readString().ToCharArray();
+			addRef(result);
+			return result;
 		}
 		
 		public virtual double[] readDoubleArray()
@@ -698,9 +698,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readDouble());
 			}
-			double[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			double[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual float[] readFloatArray()
@@ -732,9 +732,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readFloat());
 			}
-			float[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			float[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual int[] readIntArray()
@@ -765,9 +765,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readInt());
 			}
-			int[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			int[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual long[] readLongArray()
@@ -798,9 +798,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readLong());
 			}
-			long[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			long[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual short[] readShortArray()
@@ -831,9 +831,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readShort());
 			}
-			short[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			short[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		public virtual System.String[] readStringArray()
@@ -864,9 +864,9 @@ namespace com.daltenor.artes.ihap
 			{
 				values.Add(readString());
 			}
-			System.String[] value_Renamed = values.ToArray();
-			_refs[refIndex] = value_Renamed;
-			return value_Renamed;
+			System.String[] result = values.ToArray();
+			_refs[refIndex] = result;
+			return result;
 		}
 		
 		// Utilities
@@ -965,14 +965,14 @@ namespace com.daltenor.artes.ihap
 		{
 			byte[] buffer = _buffer;
 			
-			int unprocessedBuffer = _pos;
+			int unprocessedStart = _pos;
 			int unprocessedLength = _length;
 			
 			// not at buffer end -> move unprocessed data to buffer beginning
-			if (unprocessedBuffer < unprocessedLength)
+			if (unprocessedStart < unprocessedLength)
 			{
-				Array.Copy(buffer, unprocessedBuffer, buffer, 0, unprocessedLength - unprocessedBuffer);
-				unprocessedLength = unprocessedLength - unprocessedBuffer;
+				Array.Copy(buffer, unprocessedStart, buffer, 0, unprocessedLength - unprocessedStart);
+				unprocessedLength = unprocessedLength - unprocessedStart;
 			}
 			else
 				// reads as much as can fit in the buffer
@@ -982,9 +982,9 @@ namespace com.daltenor.artes.ihap
 				unprocessedLength = 0;
 			}
 			
-			int readAdd = _is.Read(buffer, unprocessedLength, BUFFER_SIZE - unprocessedLength);
+			int bytesRead = _is.Read(buffer, unprocessedLength, BUFFER_SIZE - unprocessedLength);
 			
-			if (readAdd <= 0)
+			if (bytesRead <= 0)
 			{
 				_length = unprocessedLength;
 				_pos = 0;
@@ -994,7 +994,7 @@ namespace com.daltenor.artes.ihap
 			}
 			else
 			{
-				_length = unprocessedLength + readAdd;
+				_length = unprocessedLength + bytesRead;
 				_pos = 0;
 				return true;
 			}
@@ -1002,15 +1002,15 @@ namespace com.daltenor.artes.ihap
 		
 		private int parseInt()
 		{
-			int par = _pos;
-			if (par + 3 < _length)
+			int pos = _pos;
+			if (pos + 3 < _length)
 			{
 				byte[] buffer = _buffer;
-				int v1 = buffer[par++] & 0xff;
-				int v2 = buffer[par++] & 0xff;
-				int v3 = buffer[par++] & 0xff;
-				int v4 = buffer[par++] & 0xff;
-				_pos = par;
+				int v1 = buffer[pos++] & 0xff;
+				int v2 = buffer[pos++] & 0xff;
+				int v3 = buffer[pos++] & 0xff;
+				int v4 = buffer[pos++] & 0xff;
+				_pos = pos;
 				return (v1 << 24) + (v2 << 16) + (v3 << 8) + v4;
 			}
 			else
@@ -1025,20 +1025,20 @@ namespace com.daltenor.artes.ihap
 		
 		private long parseLong()
 		{
-			int par = _pos;
-			if (par + 7 < _length)
+			int pos = _pos;
+			if (pos + 7 < _length)
 			{
 				byte[] buffer = _buffer;
-				long v1 = buffer[par++] & 0xff;
-				long v2 = buffer[par++] & 0xff;
-				long v3 = buffer[par++] & 0xff;
-				long v4 = buffer[par++] & 0xff;
+				long v1 = buffer[pos++] & 0xff;
+				long v2 = buffer[pos++] & 0xff;
+				long v3 = buffer[pos++] & 0xff;
+				long v4 = buffer[pos++] & 0xff;
 				
-				long v5 = buffer[par++] & 0xff;
-				long v6 = buffer[par++] & 0xff;
-				long v7 = buffer[par++] & 0xff;
-				long v8 = buffer[par++] & 0xff;
-				_pos = par;
+				long v5 = buffer[pos++] & 0xff;
+				long v6 = buffer[pos++] & 0xff;
+				long v7 = buffer[pos++] & 0xff;
+				long v8 = buffer[pos++] & 0xff;
+				_pos = pos;
 				return (v1 << 56) + (v2 << 48) + (v3 << 40) + (v4 << 32) + (v5 << 24) + (v6 << 16) + (v7 << 8) + v8;
 			}
 			else

@@ -78,8 +78,8 @@ namespace com.daltenor.artes.ihap.serialize {
                 }
                 else
                 {
-                    var foo = (FieldDistance)obj;
-                    return (field.Equals(foo.field));
+                    var other = (FieldDistance)obj;
+                    return (field.Equals(other.field));
                 }
             }
 
@@ -134,14 +134,14 @@ namespace com.daltenor.artes.ihap.serialize {
                     return 1;
                 }
 
-                var l_o1 = o1.field.Name;
-                var l_o2 = o2.field.Name;
+                var name1 = o1.field.Name;
+                var name2 = o2.field.Name;
 
-                l_o1 = l_o1.StartsWith("_") ? l_o1.Substring(1) : l_o1;
-                l_o2 = l_o2.StartsWith("_") ? l_o2.Substring(1) : l_o2;
+                name1 = name1.StartsWith("_") ? name1.Substring(1) : name1;
+                name2 = name2.StartsWith("_") ? name2.Substring(1) : name2;
 
 
-                return string.CompareOrdinal(l_o1, l_o2);
+                return string.CompareOrdinal(name1, name2);
             }
 
             public virtual int Compare(object x, object y)
@@ -285,14 +285,14 @@ namespace com.daltenor.artes.ihap.serialize {
             _fieldsMap = new Dictionary<String, FieldInfo>();
             for (var i = 0; i < fields.Length; i++)
             {
-                var fieldType = fields[i].field;
+                var field = fields[i].field;
                 UTF8Encoding encoding = new UTF8Encoding();
-                hashCode.Update(encoding.GetBytes(_protocolMapping.getTypeName(fieldType)));
+                hashCode.Update(encoding.GetBytes(_protocolMapping.getTypeName(field)));
                 fieldSerializers[i] = FIELDSERIALIZER;
                 // The key is the field name plus its distance, e.g. priority0 for a field of the
                 // type itself or id1 for one on its direct base. It is also the name sent under
                 // BINARY_FIELD. Dictionary.Add throws on a repeated key.
-                _fieldsMap.Add(fieldType.Name + fields[i].distance, fieldType);
+                _fieldsMap.Add(field.Name + fields[i].distance, field);
             }
             _fields = fields;
             _fieldSerializers = fieldSerializers;
@@ -489,10 +489,10 @@ namespace com.daltenor.artes.ihap.serialize {
                 {
                     // Fields are found by key, so the remote may send them in any order. Local
                     // fields that are not sent keep the values the constructor gave them.
-                    var fieldNameHash = input.readString();
-                    if (_fieldsMap.ContainsKey(fieldNameHash))
+                    var fieldKey = input.readString();
+                    if (_fieldsMap.ContainsKey(fieldKey))
                     {
-                        var field = _fieldsMap[fieldNameHash];
+                        var field = _fieldsMap[fieldKey];
                         FieldDeSerializer serializer = BasicFieldDeSerializer.OBJECT_FIELD;
                         serializer.deserialize(obj, field, input);
                     }

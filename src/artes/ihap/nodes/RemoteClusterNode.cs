@@ -234,13 +234,13 @@ namespace com.daltenor.artes.ihap.nodes {
 						continue;
 					}
 					try {
-						System.Uri validateUri = new System.Uri(listenEndpoint.toUrl(), getClusterNode().getContext());
+						System.Uri endpointUri = new System.Uri(listenEndpoint.toUrl(), getClusterNode().getContext());
 						try {
 							// Each URL is inserted at the front, so the result is in reverse
 							// endpoint order.
-							combinedIpUrls.Insert(0, validateUri);
+							combinedIpUrls.Insert(0, endpointUri);
 						}catch (Exception) {
-							combinedIpUrls.Add(validateUri);
+							combinedIpUrls.Add(endpointUri);
 						}
 					} catch (System.UriFormatException) {
 						// An endpoint that gives no valid URL is logged and skipped, and the rest

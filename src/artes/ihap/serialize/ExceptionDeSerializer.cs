@@ -191,7 +191,7 @@ namespace com.daltenor.artes.ihap.serialize
 
                     // Java field names are mapped onto the matching System.Exception fields, at
                     // any distance.
-                    bool isSubclass =
+                    bool isMappedJavaField =
                             (fieldname.Equals(JAVA_FIELD_NAME_CAUSE) && fieldInfo.Name
                                     .Equals(CS_FIELD_NAME_CAUSE))
                                     || (fieldname.Equals(JAVA_FIELD_NAME_MESSAGE) && fieldInfo.Name
@@ -201,7 +201,7 @@ namespace com.daltenor.artes.ihap.serialize
                     // Any other field is set only when both the name and the inheritance distance
                     // match, so an unknown field is dropped.
                     if ((!fieldname.Equals(fieldInfo.Name) || fieldLevel != distance)
-                            && !isSubclass)
+                            && !isMappedJavaField)
                     {
                         continue;
                     }
@@ -252,9 +252,9 @@ namespace com.daltenor.artes.ihap.serialize
 
                 default:
                     // The class name read here becomes the "caused by:" heading.
-                    String defaultStr = input.readString();
+                    String causeClassName = input.readString();
                     s.Append("caused by:\r\n");
-                    s.Append(defaultStr);
+                    s.Append(causeClassName);
 
                     s.Append(": ");
                     input.readLong();
@@ -368,13 +368,13 @@ namespace com.daltenor.artes.ihap.serialize
             {
                 for (int i = 0; i < length; i++)
                 {
-                    String decName = input.readString();
+                    String declaringClass = input.readString();
                     String methodName = input.readString();
                     String fileName = input.readString();
                     int lineNumber = input.readInt();
 
                     s.Append("        at ");
-                    s.Append(decName);
+                    s.Append(declaringClass);
                     s.Append(".");
                     s.Append(methodName);
                     s.Append("(");

@@ -16,7 +16,7 @@ namespace com.daltenor.artes.ihap.util
         /// The list is built once, when the class is first used. Assemblies added to the directory
         /// afterwards are never tried.
         /// </summary>
-        private static IList localAssemblies = TypeFinder.getAllAssamblyNames();
+        private static IList localAssemblies = TypeFinder.getAllAssemblyNames();
 		public static Type getType(string typeName)
 		{
 			// A name that is not assembly-qualified is looked up only in the calling assembly and
@@ -50,7 +50,7 @@ namespace com.daltenor.artes.ihap.util
 			return t;
 		}
 
-        private static IList getAllAssamblyNames()
+        private static IList getAllAssemblyNames()
         {
             ArrayList localAssemblies = new ArrayList();
             // Attention: CurrentDirectory changes if any form with file selector is opened!

@@ -23,11 +23,11 @@ namespace com.daltenor.artes.ihap
         private string context = null;
         private String remoteHost = null;
         private int remotePort = 0;
+        private List<CallListener> callListeners = null;
         /// <summary>
         /// Shared by every caller in the process, so a token taken from one proxy's login reply is
         /// sent by all proxies afterwards.
         /// </summary>
-        private List<CallListener> callListeners = null;
         private static string authorizationHeader = null;
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace com.daltenor.artes {
     public class ArtesSettings {
         internal static ArtesSettings.UpdateServerSettings UPDATE_SERVER_SETTINGS;
 
-        private static com.daltenor.artes.ihas.xml.ClusterSettingsFormat XML_SETTNGS_FORMATTER;
+        private static com.daltenor.artes.ihas.xml.ClusterSettingsFormat XML_SETTINGS_FORMATTER;
 
         protected internal static long millisPerSecond;
 
@@ -54,7 +54,7 @@ namespace com.daltenor.artes {
         /// </summary>
         static ArtesSettings() {
             UPDATE_SERVER_SETTINGS = new UpdateServerSettings();
-            XML_SETTNGS_FORMATTER = new com.daltenor.artes.ihas.xml.ClusterSettingsFormat();
+            XML_SETTINGS_FORMATTER = new com.daltenor.artes.ihas.xml.ClusterSettingsFormat();
             millisPerSecond = 1000L;
             connectionTimeOut = 0;
             failoverIsOn = true;
@@ -330,14 +330,14 @@ namespace com.daltenor.artes {
                 return;
             }
             try {
-                string a = ArtesSettings.getProperty(ArtesPropertyNames.PROP_ARTES_APPID);
-                if (a == null) {
+                string appIdValue = ArtesSettings.getProperty(ArtesPropertyNames.PROP_ARTES_APPID);
+                if (appIdValue == null) {
                     throw new System.Exception("unset");
                 }
-                if (a.Length == 0 || a.IndexOf(' ') >= 0 || a.IndexOf('.') >= 0) {
+                if (appIdValue.Length == 0 || appIdValue.IndexOf(' ') >= 0 || appIdValue.IndexOf('.') >= 0) {
                     throw new System.Exception("empty or invalid characters");
                 }
-                ArtesSettings.appId = a;
+                ArtesSettings.appId = appIdValue;
             } catch (System.Exception e) {
                 string errorMsg = "Property '" + ArtesPropertyNames.PROP_ARTES_APPID + "' is invalid (" + e.Message + "). ARTES not usable!";
                 throw new ArtesRuntimeException(errorMsg, e);
@@ -431,7 +431,7 @@ namespace com.daltenor.artes {
                 foreach (System.Uri url in urls) {
                     string settingsUrlStr = url.ToString() + ArtesConstants.ARTES_SETTINGS_CONTEXT;
                     try {
-                        outparam = ArtesSettings.XML_SETTNGS_FORMATTER.parse(connMgr.doGetRequest(settingsUrlStr, ArtesSettings.connectionTimeOut));
+                        outparam = ArtesSettings.XML_SETTINGS_FORMATTER.parse(connMgr.doGetRequest(settingsUrlStr, ArtesSettings.connectionTimeOut));
                         break;
                     } catch (System.Exception) {
                         com.daltenor.util.logging.LogHandler.log(ArtesConstants.ARTES_LOGGER, com.daltenor.util.logging.LogLevel.WARN, "can't retrieve artes settings from url '" + settingsUrlStr + "'.");

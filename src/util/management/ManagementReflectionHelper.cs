@@ -47,18 +47,18 @@ namespace com.daltenor.util.management
         /// Returns the named property of the first query result only. An empty result leaves
         /// Current invalid, so the read fails.
         /// </summary>
-        public static String getManagmentQueryValue(String queryText, String valueName)
+        public static String getManagementQueryValue(String queryText, String valueName)
         {
             // Use System.Management for simple property queries              
             IEnumerator querysearchResult = getManagementQuery(queryText);
             querysearchResult.MoveNext();
             Object mgmtObj = querysearchResult.Current;
-            Type mtngObjType = mgmtObj.GetType();
+            Type mgmtObjType = mgmtObj.GetType();
 
             // use reflection to avoid compilation errors on mono
-            PropertyInfo mtngObaPropInfo = mtngObjType.GetProperty("Item");
-            Object mtngObjProValue = mtngObaPropInfo.GetValue(mgmtObj, new object[] { valueName });
-            return mtngObjProValue.ToString();
+            PropertyInfo itemPropInfo = mgmtObjType.GetProperty("Item");
+            Object itemValue = itemPropInfo.GetValue(mgmtObj, new object[] { valueName });
+            return itemValue.ToString();
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace com.daltenor.util.management
 			agentMBeanInfo.descriptor.fieldValues = new AgentData[]{};
 			agentMBeanInfo.notifications = new AgentNotificationInfo[]{};
 			agentMBeanInfo.operations = new AgentOperationInfo[]{};
-			ArrayList al = new ArrayList();
+			ArrayList attributeInfos = new ArrayList();
  
 			Type baseType = type;
 			Type mbeanType = null;
@@ -110,10 +110,10 @@ namespace com.daltenor.util.management
 			while(baseType != null)
 			{   
 				System.Type[] interfaces = type.GetInterfaces();
-				foreach (Type interfaceName in interfaces) {    
-					if(interfaceName.FullName.Equals(baseType.FullName + "MBean"))
+				foreach (Type interfaceType in interfaces) {    
+					if(interfaceType.FullName.Equals(baseType.FullName + "MBean"))
 					{   
-						mbeanType = interfaceName;
+						mbeanType = interfaceType;
 						break;
 					}
 				}
@@ -162,17 +162,17 @@ namespace com.daltenor.util.management
 						agentAttributeInfo.descriptor.fieldValues = new AgentData[]{};
 						// Return types not listed in getTypeString give a null type string.
 						agentAttributeInfo.type = getTypeString(method);
-						al.Add(agentAttributeInfo);
+						attributeInfos.Add(agentAttributeInfo);
 					}catch(Exception)
 					{   
 					}
 				}
 			}
-			al.Sort(new AgentAttributeInfoComparer());
-			agentMBeanInfo.attributes = new AgentAttributeInfo[al.Count];
-			for(int n = 0; n < al.Count; n++)
+			attributeInfos.Sort(new AgentAttributeInfoComparer());
+			agentMBeanInfo.attributes = new AgentAttributeInfo[attributeInfos.Count];
+			for(int n = 0; n < attributeInfos.Count; n++)
 			{  
-				agentMBeanInfo.attributes[n] = (AgentAttributeInfo) al[n];
+				agentMBeanInfo.attributes[n] = (AgentAttributeInfo) attributeInfos[n];
 			}
 		}
 
@@ -279,11 +279,11 @@ namespace com.daltenor.util.management
 				result = sb.ToString();
 			}else if(openType is TabularType)
 			{   
-				TabularType composite = (TabularType)openType;
+				TabularType tabular = (TabularType)openType;
 				StringBuilder sb = new StringBuilder();
-				sb.Append(composite.getTypeName());
+				sb.Append(tabular.getTypeName());
 				sb.Append("[");
-				sb.Append(getTypeString(composite.getRowType()));
+				sb.Append(getTypeString(tabular.getRowType()));
 				sb.Append("]");
 				result = sb.ToString();
 			}

@@ -330,17 +330,17 @@ namespace com.daltenor.util.platform
 		{
 			// The order here is the priority order: http before https, IPv4 before IPv6, and
 			// hostname URLs before IP URLs.
-			List<Uri> httpsIpUrls = new List<Uri>();
+			List<Uri> allUrls = new List<Uri>();
 
-			httpsIpUrls.AddRange(getHttpHostnameUrls(false));
-			httpsIpUrls.AddRange(getHttpHostnameUrls(true));
-			httpsIpUrls.AddRange(getHttpsHostnameUrls(false));
-			httpsIpUrls.AddRange(getHttpsHostnameUrls(true));
-			httpsIpUrls.AddRange(getHttpIPUrls(false));
-			httpsIpUrls.AddRange(getHttpIPUrls(true));
-			httpsIpUrls.AddRange(getHttpsIPUrls(false));
-			httpsIpUrls.AddRange(getHttpsIPUrls(true));
-			return httpsIpUrls;
+			allUrls.AddRange(getHttpHostnameUrls(false));
+			allUrls.AddRange(getHttpHostnameUrls(true));
+			allUrls.AddRange(getHttpsHostnameUrls(false));
+			allUrls.AddRange(getHttpsHostnameUrls(true));
+			allUrls.AddRange(getHttpIPUrls(false));
+			allUrls.AddRange(getHttpIPUrls(true));
+			allUrls.AddRange(getHttpsIPUrls(false));
+			allUrls.AddRange(getHttpsIPUrls(true));
+			return allUrls;
 		}
 
 		/// <summary>

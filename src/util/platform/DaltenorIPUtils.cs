@@ -132,7 +132,7 @@ namespace com.daltenor.util.platform
             }
 
             // Holds the byte offset where "::" appeared, or -1 if none. A second "::" is rejected.
-            int colon_Nemes = -1;
+            int colonPos = -1;
             int index = 0, curr_tok = 0;
             bool saw_xdigit = false;
             int val = 0;
@@ -151,7 +151,7 @@ namespace com.daltenor.util.platform
                 try
                 {
                     // Base 16; a non-hex character throws, is swallowed, and leaves chtmp at -1.
-                    chtmp = Convert.ToInt32(src_charac.ToString(), INADDR16SZ);
+                    chtmp = Convert.ToInt32(src_charac.ToString(), 16);
                 }
                 catch {;	}
 
@@ -171,9 +171,9 @@ namespace com.daltenor.util.platform
                     cs = index;
                     if (!saw_xdigit)
                     {
-                        if (colon_Nemes != -1)
+                        if (colonPos != -1)
                             return null;
-                        colon_Nemes = curr_tok;
+                        colonPos = curr_tok;
                         continue;
                     }
                     else if (index == srcb_length)
@@ -229,9 +229,9 @@ namespace com.daltenor.util.platform
             // Shifts the n bytes written after the "::" position to the end of the buffer and
             // zero-fills the gap. For example, "1::2" writes 00 01 00 02, and the 00 02 moves to
             // bytes 14 and 15.
-            if (colon_Nemes != -1)
+            if (colonPos != -1)
             {
-                int n = curr_tok - colon_Nemes;
+                int n = curr_tok - colonPos;
 
                 // A "::" in an already full 16-byte address is invalid.
                 if (curr_tok == INADDR16SZ)
@@ -239,8 +239,8 @@ namespace com.daltenor.util.platform
                 index = 1;
                 while (index <= n)
                 {
-                    dst[INADDR16SZ - index] = dst[colon_Nemes + n - index];
-                    dst[colon_Nemes + n - index] = 0;
+                    dst[INADDR16SZ - index] = dst[colonPos + n - index];
+                    dst[colonPos + n - index] = 0;
                     index++;
                 }
                 curr_tok = INADDR16SZ;
@@ -314,20 +314,20 @@ namespace com.daltenor.util.platform
             byte[] networkIp = new byte[hostAddress.Length];
             for (int i = 0; i < hostAddress.Length; i++)
             {
-                short networkByte = (short)((prefix) - (8 * i));
-                if (networkByte >= 8)
+                short networkBits = (short)((prefix) - (8 * i));
+                if (networkBits >= 8)
                 {
                     networkIp[i] = hostAddress[i];
                 }
-                else if (networkByte <= 0)
+                else if (networkBits <= 0)
                 {
                     networkIp[i] = 0;
                 }
                 else
                 {
-                    // networkByte is 1 to 7 here; for example, 4 gives the mask ~0x0F, which keeps
+                    // networkBits is 1 to 7 here; for example, 4 gives the mask ~0x0F, which keeps
                     // the top 4 bits.
-                    networkIp[i] = (byte)(hostAddress[i] & ~((1 << (8 - networkByte)) - 1));
+                    networkIp[i] = (byte)(hostAddress[i] & ~((1 << (8 - networkBits)) - 1));
                 }
             }
 

@@ -103,10 +103,10 @@ namespace com.daltenor.artes.ihas.xml
                 result.Append(XmlFormatConstants.END_TAG);
                 result.Append(XmlFormatConstants.CR_LF);
                 string currentHost = null;
-                foreach (ClusterNode first in clusterNodes) {
+                foreach (ClusterNode node in clusterNodes) {
                     // A change of host closes the previous host element. This is skipped for the
                     // first node, because nothing is open yet.
-                    if(currentHost != null && !currentHost.Equals(first.getCanonicalHostName())) {
+                    if(currentHost != null && !currentHost.Equals(node.getCanonicalHostName())) {
                         // Closing last host
                         result.Append(XmlFormatConstants.START_TAG);
                         result.Append(XmlFormatConstants.SLASH);
@@ -115,11 +115,11 @@ namespace com.daltenor.artes.ihas.xml
                         result.Append(XmlFormatConstants.CR_LF);
                     }
                     // Opens a host element for the first node and again at every change of host.
-                    if(currentHost == null || !currentHost.Equals(first.getCanonicalHostName())) {
+                    if(currentHost == null || !currentHost.Equals(node.getCanonicalHostName())) {
                         // Starting new host
                         result.Append(XmlFormatConstants.START_TAG);
                         result.Append(XmlFormatConstants.TAG_HOST);
-                        XmlFormatHelper.addAttributeValue(result, XmlFormatConstants.ATT_NAME, first.getCanonicalHostName());
+                        XmlFormatHelper.addAttributeValue(result, XmlFormatConstants.ATT_NAME, node.getCanonicalHostName());
 
                         result.Append(XmlFormatConstants.END_TAG);
                         result.Append(XmlFormatConstants.CR_LF);
@@ -127,8 +127,8 @@ namespace com.daltenor.artes.ihas.xml
                     } // end if(!currentHost.equals)
                     // Recorded after the open and close checks so the next node is compared
                     // against this one.
-                    currentHost = first.getCanonicalHostName();
-                    addNode(result, first);
+                    currentHost = node.getCanonicalHostName();
+                    addNode(result, node);
                 } // end for each node
                 // Close last host
                 result.Append(XmlFormatConstants.START_TAG);
@@ -283,7 +283,7 @@ namespace com.daltenor.artes.ihas.xml
             result.Append(XmlFormatConstants.CR_LF);
         }
         
-        private static ListenEndpoint.ListenEndpointComparator LISTEN_ENDPOINT_COMAPARATOR = new ListenEndpoint.ListenEndpointComparator();
+        private static ListenEndpoint.ListenEndpointComparator LISTEN_ENDPOINT_COMPARATOR = new ListenEndpoint.ListenEndpointComparator();
 
     /// <summary>
     /// Parsing state for one document. Cluster and host names stay set until the next cluster or
@@ -402,7 +402,7 @@ namespace com.daltenor.artes.ihas.xml
                 if(qName.Equals(XmlFormatConstants.TAG_NODE)) {
                     // Sorting gives each parsed node a fixed endpoint order, whatever order the
                     // XML used.
-                    endpoints.Sort(NodeListFormat.LISTEN_ENDPOINT_COMAPARATOR);
+                    endpoints.Sort(NodeListFormat.LISTEN_ENDPOINT_COMPARATOR);
                     // Cluster name and host name come from the enclosing cluster and host
                     // elements.
                     ClusterNode clusterNode = new ClusterNode(clusterName, hostname, endpoints, context, nodeId, lastUpdate);

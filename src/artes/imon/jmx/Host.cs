@@ -203,7 +203,7 @@ namespace com.daltenor.artes.imon.jmx
             long usedPhysMem = -1;
             try
             {
-                String freePhysicalMem = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM CIM_OperatingSystem", "FreePhysicalMemory");
+                String freePhysicalMem = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM CIM_OperatingSystem", "FreePhysicalMemory");
                 // FreePhysicalMemory is reported in kilobytes. For example, a total of 8589934592
                 // bytes and 4194304 KB free gives 8589934592 - 4294967296 = 4294967296 used.
                 usedPhysMem = getTotalPhysMem() - long.Parse(freePhysicalMem) * 1024;
@@ -221,10 +221,10 @@ namespace com.daltenor.artes.imon.jmx
             long totalSwapSpace = -1;
             try
             {
-                String freePhysicalMem = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_PageFileUsage", "AllocatedBaseSize");
+                String allocatedBaseSize = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM Win32_PageFileUsage", "AllocatedBaseSize");
                 // AllocatedBaseSize is reported in megabytes: 2048 gives 2048 * 1024 * 1024 =
                 // 2147483648 bytes. A missing or unparsable value leaves -1.
-                totalSwapSpace = long.Parse(freePhysicalMem) * 1024*1024;
+                totalSwapSpace = long.Parse(allocatedBaseSize) * 1024*1024;
             }
             catch (Exception) { } //ignore and just return -1
             return totalSwapSpace;
@@ -239,9 +239,9 @@ namespace com.daltenor.artes.imon.jmx
             long usedSwapSpace = -1;
             try
             {
-                String freePhysicalMem = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_PageFileUsage", "CurrentUsage");
+                String currentUsage = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM Win32_PageFileUsage", "CurrentUsage");
                 // CurrentUsage is also in megabytes, so the same factor of 1024 * 1024 applies.
-                usedSwapSpace = long.Parse(freePhysicalMem) * 1024*1024;
+                usedSwapSpace = long.Parse(currentUsage) * 1024*1024;
             }
             catch (Exception) { } //ignore and just return -1
             return usedSwapSpace;
@@ -391,7 +391,7 @@ namespace com.daltenor.artes.imon.jmx
             String detectedCpuArchitecture = null;
             try
             {
-                String architecturValue = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_Processor", "Architecture");
+                String architecturValue = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM Win32_Processor", "Architecture");
                 switch (int.Parse(architecturValue))
                 {
                     case 0: detectedCpuArchitecture = "x86";
@@ -423,7 +423,7 @@ namespace com.daltenor.artes.imon.jmx
             long totalMemoryInBytes = -1;
             try
             {
-                String totalVisibleMemorySize = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM CIM_OperatingSystem", "TotalVisibleMemorySize");
+                String totalVisibleMemorySize = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM CIM_OperatingSystem", "TotalVisibleMemorySize");
                 // TotalVisibleMemorySize is in kilobytes: 8388608 KB * 1024 = 8589934592 bytes.
                 // getUsedPhysMem subtracts from this value.
                 totalMemoryInBytes = long.Parse(totalVisibleMemorySize) * 1024;
@@ -486,8 +486,8 @@ namespace com.daltenor.artes.imon.jmx
                         // A null IPv4Mask is stored as an empty string, because every item of the
                         // row needs a string value.
                         Object[] itemValues = { address, name, mac.ToString(), ipv4Mask == null ? "" : ipv4Mask.ToString() };
-                        CompositeData macAddress = new CompositeDataSupport(interfaceType, itemNames, itemValues);
-                        interfaces.put(macAddress);
+                        CompositeData interfaceRow = new CompositeDataSupport(interfaceType, itemNames, itemValues);
+                        interfaces.put(interfaceRow);
                     }
                 }
             }

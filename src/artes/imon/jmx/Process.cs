@@ -323,16 +323,16 @@ namespace com.daltenor.artes.imon.jmx
         /// </summary>
         public long getOpenFileDescriptorCount()
         {
-            long mem = -1;
+            long handleCount = -1;
             try
             {
-                string strCount = ManagementReflectionHelper.getManagmentQueryValue("SELECT * FROM Win32_Process WHERE ProcessId = " + getPid(), "HandleCount");
-                mem = Int64.Parse(strCount);
+                string strCount = ManagementReflectionHelper.getManagementQueryValue("SELECT * FROM Win32_Process WHERE ProcessId = " + getPid(), "HandleCount");
+                handleCount = Int64.Parse(strCount);
             }
             catch (System.Exception)
             {
             }
-            return mem;
+            return handleCount;
         }
 
         public string[] getEnvironment()

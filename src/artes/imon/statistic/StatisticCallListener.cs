@@ -22,8 +22,8 @@ namespace com.daltenor.artes.imon.statistic {
 			if (isMonitoringEnabled) {
 				// Only the last segment of the type's full name is kept, so "a.b.IFoo" becomes
 				// "IFoo".
-				string[] interfaceName = callInfo.getMethod().DeclaringType.FullName.Split('.');
-				TransactionInfo actInfo = new TransactionInfo(Direction.OUT, callInfo.getContext(), interfaceName[interfaceName.Length-1],
+				string[] nameParts = callInfo.getMethod().DeclaringType.FullName.Split('.');
+				TransactionInfo actInfo = new TransactionInfo(Direction.OUT, callInfo.getContext(), nameParts[nameParts.Length-1],
 					callInfo.getMethod().Name, callInfo.getRemoteHost(), callInfo.getRemotePort());
 				// Add throws if the same CallInfo is started twice before it finishes.
 				lock (activeCalls) {

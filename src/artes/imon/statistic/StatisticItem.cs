@@ -152,15 +152,15 @@ namespace com.daltenor.artes.imon.statistic {
 		/// Each '*' in the key becomes "all", so "a*b" turns into "aallb".
 		/// </summary>
 		private string getStructureKey() {
-			StringBuilder key = new StringBuilder();
+			StringBuilder structureKey = new StringBuilder();
 			for (int i=0; i<this.key.Length; i++) {
 				if (this.key[i] == '*') {
-					key.Append("all");
+					structureKey.Append("all");
 				} else {
-					key.Append(this.key[i]);
+					structureKey.Append(this.key[i]);
 				}
 			}
-			return key.ToString();
+			return structureKey.ToString();
 		}
 
 		public virtual void unregister() {

@@ -19,7 +19,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     // The failure code is the default on purpose. If the service call throws, or reading its
     // result throws (for example on a null result), the catch block logs the exception and this
     // value is returned.
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     // Assigned before the try block so the caller gets null, not stale data, when the method is
     // not initialized or the call throws.
     productInfoResultValues = null;
@@ -29,11 +29,11 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
       // this path. Only logBegin appears in the log for a call made before initialization.
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetProductInfo mdataGetProductInfo = this.service.mdataGetProductInfo(sessionContext, stationNumber, partNumber, bomVersion, bomIndex, processVersion, desolvingFlag, onlyReleased, onlyValid, productInfoResultKeys);
+      Result_mdataGetProductInfo result = this.service.mdataGetProductInfo(sessionContext, stationNumber, partNumber, bomVersion, bomIndex, processVersion, desolvingFlag, onlyReleased, onlyValid, productInfoResultKeys);
       // The result code is copied before the values. If reading the values throws, the copied code
       // has already replaced the failure default.
-      num = mdataGetProductInfo.return_value;
-      productInfoResultValues = mdataGetProductInfo.productInfoResultValues;
+      returnValue = result.return_value;
+      productInfoResultValues = result.productInfoResultValues;
     }
     catch (Exception ex)
     {
@@ -44,7 +44,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     // This runs after both a normal return and a caught exception, but not after the
     // not-initialized return inside the try block.
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -55,22 +55,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataBomVerify";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     bomResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataBomVerify mdataBomVerify = this.service.mdataBomVerify(sessionContext, stationNumber, processLayer, workOrderNumber, productNumber, bareBoardNumber, bomIndex, bomInfo, bomValidFrom, bomVersionERP, verifyCompNameBased, createNewBom, bomUploadKeys, bomUploadValues);
-      num = mdataBomVerify.return_value;
-      bomResultValues = mdataBomVerify.bomResultValues;
+      Result_mdataBomVerify result = this.service.mdataBomVerify(sessionContext, stationNumber, processLayer, workOrderNumber, productNumber, bareBoardNumber, bomIndex, bomInfo, bomValidFrom, bomVersionERP, verifyCompNameBased, createNewBom, bomUploadKeys, bomUploadValues);
+      returnValue = result.return_value;
+      bomResultValues = result.bomResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -81,22 +81,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetBomData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     bomDataResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetBomData mdataGetBomData = this.service.mdataGetBomData(sessionContext, stationNumber, bomDataFilter, bomDataResultKeys);
-      num = mdataGetBomData.return_value;
-      bomDataResultValues = mdataGetBomData.bomDataResultValues;
+      Result_mdataGetBomData result = this.service.mdataGetBomData(sessionContext, stationNumber, bomDataFilter, bomDataResultKeys);
+      returnValue = result.return_value;
+      bomDataResultValues = result.bomDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -106,22 +106,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetCalendarData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     calendarDataResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetCalendarData mdataGetCalendarData = this.service.mdataGetCalendarData(sessionContext, stationNumber, calendarDataResultKeys);
-      num = mdataGetCalendarData.return_value;
-      calendarDataResultValues = mdataGetCalendarData.calendarDataResultValues;
+      Result_mdataGetCalendarData result = this.service.mdataGetCalendarData(sessionContext, stationNumber, calendarDataResultKeys);
+      returnValue = result.return_value;
+      calendarDataResultValues = result.calendarDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -131,22 +131,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetWorkplanData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     workplanDataResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetWorkplanData mdataGetWorkplanData = this.service.mdataGetWorkplanData(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys);
-      num = mdataGetWorkplanData.return_value;
-      workplanDataResultValues = mdataGetWorkplanData.workplanDataResultValues;
+      Result_mdataGetWorkplanData result = this.service.mdataGetWorkplanData(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys);
+      returnValue = result.return_value;
+      workplanDataResultValues = result.workplanDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -156,22 +156,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetFailureDataForStation";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     failureDataResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetFailureDataForStation failureDataForStation = this.service.mdataGetFailureDataForStation(sessionContext, stationNumber, functionMode, failureDataResultKeys);
-      num = failureDataForStation.return_value;
-      failureDataResultValues = failureDataForStation.failureDataResultValues;
+      Result_mdataGetFailureDataForStation result = this.service.mdataGetFailureDataForStation(sessionContext, stationNumber, functionMode, failureDataResultKeys);
+      returnValue = result.return_value;
+      failureDataResultValues = result.failureDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -182,22 +182,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetFailureDefinition";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     failureDataResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetFailureDefinition failureDefinition = this.service.mdataGetFailureDefinition(sessionContext, stationNumber, stationMode, functionMode, failureDataFilter, failureDataResultKeys);
-      num = failureDefinition.return_value;
-      failureDataResultValues = failureDefinition.failureDataResultValues;
+      Result_mdataGetFailureDefinition result = this.service.mdataGetFailureDefinition(sessionContext, stationNumber, stationMode, functionMode, failureDataFilter, failureDataResultKeys);
+      returnValue = result.return_value;
+      failureDataResultValues = result.failureDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -208,20 +208,20 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataSetProductionCycleTime";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataSetProductionCycleTime productionCycleTime = this.service.mdataSetProductionCycleTime(sessionContext, stationNumber, serialNumber, serialNumberPos, workOrderNumber, processLayer, setupCycleTime, prodCycleTime, processType, cycleTimeForMultipleBoard);
-      num = productionCycleTime.return_value;
+      Result_mdataSetProductionCycleTime result = this.service.mdataSetProductionCycleTime(sessionContext, stationNumber, serialNumber, serialNumberPos, workOrderNumber, processLayer, setupCycleTime, prodCycleTime, processType, cycleTimeForMultipleBoard);
+      returnValue = result.return_value;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -232,22 +232,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataCreateWorkorder";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     workorderResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataCreateWorkorder workorder = this.service.mdataCreateWorkorder(sessionContext, stationNumber, workorderUploadKeyValues, workorderResultKeys);
-      num = workorder.return_value;
-      workorderResultValues = workorder.workorderResultValues;
+      Result_mdataCreateWorkorder result = this.service.mdataCreateWorkorder(sessionContext, stationNumber, workorderUploadKeyValues, workorderResultKeys);
+      returnValue = result.return_value;
+      workorderResultValues = result.workorderResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -257,20 +257,20 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataChangeWorkorderData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataChangeWorkorderData workorderData = this.service.mdataChangeWorkorderData(sessionContext, stationNumber, workorderChangeData);
-      num = workorderData.return_value;
+      Result_mdataChangeWorkorderData result = this.service.mdataChangeWorkorderData(sessionContext, stationNumber, workorderChangeData);
+      returnValue = result.return_value;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -281,24 +281,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetProductsForLineOrStation";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     bomResultValues = null;
     workplanResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetProductsForLineOrStation lineOrStation = this.service.mdataGetProductsForLineOrStation(sessionContext, stationNumber, productForLineOrStationFilter, bomResultKeys, workplanResultKeys);
-      num = lineOrStation.return_value;
-      bomResultValues = lineOrStation.bomResultValues;
-      workplanResultValues = lineOrStation.workplanResultValues;
+      Result_mdataGetProductsForLineOrStation result = this.service.mdataGetProductsForLineOrStation(sessionContext, stationNumber, productForLineOrStationFilter, bomResultKeys, workplanResultKeys);
+      returnValue = result.return_value;
+      bomResultValues = result.bomResultValues;
+      workplanResultValues = result.workplanResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -309,22 +309,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetMachineAssetStructure";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     machineAssetStructureValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetMachineAssetStructure assetStructure = this.service.mdataGetMachineAssetStructure(sessionContext, stationNumber, machineAssetStructureFilter, machineAssetStructureResultKeys);
-      num = assetStructure.return_value;
-      machineAssetStructureValues = assetStructure.machineAssetStructureValues;
+      Result_mdataGetMachineAssetStructure result = this.service.mdataGetMachineAssetStructure(sessionContext, stationNumber, machineAssetStructureFilter, machineAssetStructureResultKeys);
+      returnValue = result.return_value;
+      machineAssetStructureValues = result.machineAssetStructureValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -337,7 +337,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetWorkplanActivities";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     workplanDataResultValues = null;
     activitiesDataResultValues = null;
     activityParamResultValues = null;
@@ -348,19 +348,19 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
       // The service takes all key arrays after the filter, not interleaved with the outputs as in
       // this method's own signature.
-      Result_mdataGetWorkplanActivities workplanActivities = this.service.mdataGetWorkplanActivities(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, activitiesDataResultKeys, activityParamResultKeys, deviceDataResultKeys);
-      num = workplanActivities.return_value;
-      workplanDataResultValues = workplanActivities.workplanDataResultValues;
-      activitiesDataResultValues = workplanActivities.activitiesDataResultValues;
-      activityParamResultValues = workplanActivities.activityParamResultValues;
-      deviceDataResultValues = workplanActivities.deviceDataResultValues;
+      Result_mdataGetWorkplanActivities result = this.service.mdataGetWorkplanActivities(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, activitiesDataResultKeys, activityParamResultKeys, deviceDataResultKeys);
+      returnValue = result.return_value;
+      workplanDataResultValues = result.workplanDataResultValues;
+      activitiesDataResultValues = result.activitiesDataResultValues;
+      activityParamResultValues = result.activityParamResultValues;
+      deviceDataResultValues = result.deviceDataResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -371,26 +371,26 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetContactData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     contactResultValues = null;
     hasMore = false;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetContactData contactData = this.service.mdataGetContactData(sessionContext, stationNumber, contactFilter, contactResultKeys);
-      num = contactData.return_value;
-      contactResultValues = contactData.contactResultValues;
+      Result_mdataGetContactData result = this.service.mdataGetContactData(sessionContext, stationNumber, contactFilter, contactResultKeys);
+      returnValue = result.return_value;
+      contactResultValues = result.contactResultValues;
       // hasMore is taken straight from the service result. The caller decides whether to ask for
       // the next page with another call.
-      hasMore = contactData.hasMore;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -401,7 +401,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetStationConfiguration";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     stationConfigCodeResultValues = null;
     stationParamResultValues = null;
     stationLicenseResultValues = null;
@@ -411,18 +411,18 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
       // The key arrays are forwarded in code, parameter, license order to match the result fields
       // read below.
-      Result_mdataGetStationConfiguration stationConfiguration = this.service.mdataGetStationConfiguration(sessionContext, stationNumber, stationConfigFilter, stationConfigCodeResultKeys, stationParamResultKeys, stationLicenseResultKeys);
-      num = stationConfiguration.return_value;
-      stationConfigCodeResultValues = stationConfiguration.stationConfigCodeResultValues;
-      stationParamResultValues = stationConfiguration.stationParamResultValues;
-      stationLicenseResultValues = stationConfiguration.stationLicenseResultValues;
+      Result_mdataGetStationConfiguration result = this.service.mdataGetStationConfiguration(sessionContext, stationNumber, stationConfigFilter, stationConfigCodeResultKeys, stationParamResultKeys, stationLicenseResultKeys);
+      returnValue = result.return_value;
+      stationConfigCodeResultValues = result.stationConfigCodeResultValues;
+      stationParamResultValues = result.stationParamResultValues;
+      stationLicenseResultValues = result.stationLicenseResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -433,24 +433,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetWorkorders";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     mdataGetWorkordersResultValues = null;
     hasMore = false;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetWorkorders mdataGetWorkorders = this.service.mdataGetWorkorders(sessionContext, stationNumber, mdataGetWorkordersFilters, mdataGetWorkordersResultKeys);
-      num = mdataGetWorkorders.return_value;
-      mdataGetWorkordersResultValues = mdataGetWorkorders.mdataGetWorkordersResultValues;
-      hasMore = mdataGetWorkorders.hasMore;
+      Result_mdataGetWorkorders result = this.service.mdataGetWorkorders(sessionContext, stationNumber, mdataGetWorkordersFilters, mdataGetWorkordersResultKeys);
+      returnValue = result.return_value;
+      mdataGetWorkordersResultValues = result.mdataGetWorkordersResultValues;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -460,24 +460,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetCostCenter";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     mdataGetCostCenterValues = null;
     hasMore = false;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetCostCenter costCenter = this.service.mdataGetCostCenter(sessionContext, stationNumber, mdataGetCostCenterFilter, mdataGetCostCenterKeys);
-      num = costCenter.return_value;
-      mdataGetCostCenterValues = costCenter.mdataGetCostCenterValues;
-      hasMore = costCenter.hasMore;
+      Result_mdataGetCostCenter result = this.service.mdataGetCostCenter(sessionContext, stationNumber, mdataGetCostCenterFilter, mdataGetCostCenterKeys);
+      returnValue = result.return_value;
+      mdataGetCostCenterValues = result.mdataGetCostCenterValues;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -487,24 +487,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetWageType";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     mdataGetWageTypeValues = null;
     hasMore = false;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetWageType mdataGetWageType = this.service.mdataGetWageType(sessionContext, stationNumber, mdataGetWageTypeFilter, mdataGetWageTypeKeys);
-      num = mdataGetWageType.return_value;
-      mdataGetWageTypeValues = mdataGetWageType.mdataGetWageTypeValues;
-      hasMore = mdataGetWageType.hasMore;
+      Result_mdataGetWageType result = this.service.mdataGetWageType(sessionContext, stationNumber, mdataGetWageTypeFilter, mdataGetWageTypeKeys);
+      returnValue = result.return_value;
+      mdataGetWageTypeValues = result.mdataGetWageTypeValues;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -514,24 +514,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetUserData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     mdataGetUserDataValues = null;
     hasMore = false;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetUserData mdataGetUserData = this.service.mdataGetUserData(sessionContext, stationNumber, mdataGetUserDataFilter, mdataGetUserDataKeys);
-      num = mdataGetUserData.return_value;
-      mdataGetUserDataValues = mdataGetUserData.mdataGetUserDataValues;
-      hasMore = mdataGetUserData.hasMore;
+      Result_mdataGetUserData result = this.service.mdataGetUserData(sessionContext, stationNumber, mdataGetUserDataFilter, mdataGetUserDataKeys);
+      returnValue = result.return_value;
+      mdataGetUserDataValues = result.mdataGetUserDataValues;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -542,22 +542,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataChangeWorkorderBomData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     changeWorkorderBomResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataChangeWorkorderBomData workorderBomData = this.service.mdataChangeWorkorderBomData(sessionContext, stationNumber, workorderNumber, changeWorkorderBomUploadKeys, changeWorkorderBomUploadValues);
-      num = workorderBomData.return_value;
-      changeWorkorderBomResultValues = workorderBomData.changeWorkorderBomResultValues;
+      Result_mdataChangeWorkorderBomData result = this.service.mdataChangeWorkorderBomData(sessionContext, stationNumber, workorderNumber, changeWorkorderBomUploadKeys, changeWorkorderBomUploadValues);
+      returnValue = result.return_value;
+      changeWorkorderBomResultValues = result.changeWorkorderBomResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -569,7 +569,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetOrderCluster";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     orderClusterHeadResultValues = null;
     orderClusterItemResultValues = null;
     // Reset together with both value arrays, so a failure never pairs old cluster data with a true
@@ -579,18 +579,18 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetOrderCluster orderCluster = this.service.mdataGetOrderCluster(sessionContext, stationNumber, orderClusterFilter, orderClusterHeadResultKeys, orderClusterItemResultKeys);
-      num = orderCluster.return_value;
-      orderClusterHeadResultValues = orderCluster.orderClusterHeadResultValues;
-      orderClusterItemResultValues = orderCluster.orderClusterItemResultValues;
-      hasMore = orderCluster.hasMore;
+      Result_mdataGetOrderCluster result = this.service.mdataGetOrderCluster(sessionContext, stationNumber, orderClusterFilter, orderClusterHeadResultKeys, orderClusterItemResultKeys);
+      returnValue = result.return_value;
+      orderClusterHeadResultValues = result.orderClusterHeadResultValues;
+      orderClusterItemResultValues = result.orderClusterItemResultValues;
+      hasMore = result.hasMore;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -601,20 +601,20 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataDeleteOrderCluster";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataDeleteOrderCluster deleteOrderCluster = this.service.mdataDeleteOrderCluster(sessionContext, stationNumber, orderClusterDeleteFilter);
-      num = deleteOrderCluster.return_value;
+      Result_mdataDeleteOrderCluster result = this.service.mdataDeleteOrderCluster(sessionContext, stationNumber, orderClusterDeleteFilter);
+      returnValue = result.return_value;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -625,24 +625,24 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataCreateOrderCluster";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     createOrderClusterResultValues = null;
     createOrderClusterItemResultValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataCreateOrderCluster orderCluster = this.service.mdataCreateOrderCluster(sessionContext, stationNumber, createOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues);
-      num = orderCluster.return_value;
-      createOrderClusterResultValues = orderCluster.createOrderClusterResultValues;
-      createOrderClusterItemResultValues = orderCluster.createOrderClusterItemResultValues;
+      Result_mdataCreateOrderCluster result = this.service.mdataCreateOrderCluster(sessionContext, stationNumber, createOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues);
+      returnValue = result.return_value;
+      createOrderClusterResultValues = result.createOrderClusterResultValues;
+      createOrderClusterItemResultValues = result.createOrderClusterItemResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -654,7 +654,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataUpdateOrderCluster";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     createOrderClusterItemResultValues = null;
     updateOrderClusterItemResultValues = null;
     deleteOrderClusterItemResultValues = null;
@@ -664,18 +664,18 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
       // Argument order here must match the service signature. Moving the create, update and delete
       // pairs would send items to the wrong operation.
-      Result_mdataUpdateOrderCluster orderCluster = this.service.mdataUpdateOrderCluster(sessionContext, stationNumber, clusterName, updateOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, updateOrderClusterItemUploadKeys, updateOrderClusterItemUploadValues, deleteOrderClusterItemUploadKeys, deleteOrderClusterItemUploadValues);
-      num = orderCluster.return_value;
-      createOrderClusterItemResultValues = orderCluster.createOrderClusterItemResultValues;
-      updateOrderClusterItemResultValues = orderCluster.updateOrderClusterItemResultValues;
-      deleteOrderClusterItemResultValues = orderCluster.deleteOrderClusterItemResultValues;
+      Result_mdataUpdateOrderCluster result = this.service.mdataUpdateOrderCluster(sessionContext, stationNumber, clusterName, updateOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, updateOrderClusterItemUploadKeys, updateOrderClusterItemUploadValues, deleteOrderClusterItemUploadKeys, deleteOrderClusterItemUploadValues);
+      returnValue = result.return_value;
+      createOrderClusterItemResultValues = result.createOrderClusterItemResultValues;
+      updateOrderClusterItemResultValues = result.updateOrderClusterItemResultValues;
+      deleteOrderClusterItemResultValues = result.deleteOrderClusterItemResultValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -685,22 +685,22 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetUserGroupData";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     mdataGetUserGroupDataValues = null;
     try
     {
       if (!this.initialized)
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
-      Result_mdataGetUserGroupData userGroupData = this.service.mdataGetUserGroupData(sessionContext, stationNumber, mdataGetUserGroupDataFilter, mdataGetUserGroupDataKeys);
-      num = userGroupData.return_value;
-      mdataGetUserGroupDataValues = userGroupData.mdataGetUserGroupDataValues;
+      Result_mdataGetUserGroupData result = this.service.mdataGetUserGroupData(sessionContext, stationNumber, mdataGetUserGroupDataFilter, mdataGetUserGroupDataKeys);
+      returnValue = result.return_value;
+      mdataGetUserGroupDataValues = result.mdataGetUserGroupDataValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 
   /// <summary>
@@ -711,7 +711,7 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
   {
     string method = "mdataGetFailureDataForPart";
     this.logBegin(method);
-    int num = RES_ERR_IMSAPI_METHOD_FAILED;
+    int returnValue = RES_ERR_IMSAPI_METHOD_FAILED;
     failureDataValues = null;
     imageDataValues = null;
     try
@@ -720,17 +720,17 @@ public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
         return RES_ERR_IMSAPI_NOT_INITIALIZED;
       // Failure keys come before image keys in the forwarded call, matching the order of the
       // outputs read below.
-      Result_mdataGetFailureDataForPart failureDataForPart = this.service.mdataGetFailureDataForPart(sessionContext, stationNumber, mdataGetFailureDataForPartFilter, failureDataKeys, imageDataKeys);
-      num = failureDataForPart.return_value;
-      failureDataValues = failureDataForPart.failureDataValues;
-      imageDataValues = failureDataForPart.imageDataValues;
+      Result_mdataGetFailureDataForPart result = this.service.mdataGetFailureDataForPart(sessionContext, stationNumber, mdataGetFailureDataForPartFilter, failureDataKeys, imageDataKeys);
+      returnValue = result.return_value;
+      failureDataValues = result.failureDataValues;
+      imageDataValues = result.imageDataValues;
     }
     catch (Exception ex)
     {
       LogHandler.log(LogLevel.ERROR, method + " failed", ex);
     }
     this.logEnd(method);
-    return num;
+    return returnValue;
   }
 }
 }

@@ -38,12 +38,12 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				res = service.shipAddChildLotToParentLot(sessionContext, stationNumber, lotNumberChild, lotNumberParent, bookDate);
 				ret_value= res.return_value; 
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
 				// The exception is logged and then discarded, and execution falls through to
 				// logEnd. Callers cannot tell a transport or proxy failure from any other local
 				// failure by the code alone.
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -73,9 +73,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				resultArray = res.resultArray;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -103,9 +103,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				childLotResultValues = res.childLotResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -133,9 +133,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				resultDataArray = res.resultDataArray;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -163,9 +163,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				lotResultValues = res.lotResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -192,9 +192,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				shippingPrefsResultValues = res.shippingPrefsResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -231,9 +231,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				events = res.events;
 				placements = res.placements;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -265,9 +265,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				events = res.events;
 				placements = res.placements;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -297,9 +297,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				events = res.events;
 				placements = res.placements;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -338,9 +338,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				smtSerialNumberResultValues = res.smtSerialNumberResultValues;
 				smtEventResultValues = res.smtEventResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -367,9 +367,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				materialBinResultValues = res.materialBinResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -404,9 +404,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				serialNumberStateResultValues = res.serialNumberStateResultValues;
 				recipeResultValues = res.recipeResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -447,9 +447,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				attribUploadResult = res.attribUploadResult;
 				attribFailUploadResults = res.attribFailUploadResults;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -478,9 +478,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				mergePartsResultValues = res.mergePartsResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -507,9 +507,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				mergePartsResultValues = res.mergePartsResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -535,9 +535,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				mergePartsResultValues = res.mergePartsResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -562,9 +562,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				serialNumberStateResultValues = res.serialNumberStateResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -592,9 +592,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				serialNumberStateDataArray = res.serialNumberStateDataArray;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -618,9 +618,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				res = service.trVerifyMergeProduct(sessionContext, stationNumber, partNumber, bomVersion, bomIndex, serialNumberSlave, level);
 				ret_value= res.return_value; 
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -646,9 +646,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				workorderResultValues = res.workorderResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -673,9 +673,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				stationSettingResultValues = res.stationSettingResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -700,9 +700,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				serialNumberResultValues = res.serialNumberResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -728,9 +728,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				uploadInfoResultValues = res.uploadInfoResultValues;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -757,9 +757,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				res = service.trMergeParts(sessionContext, stationNumber, processLayer, duplicateSerialNumber, serialNumberMaster, serialNumberMasterPos, serialNumberSlave, serialNumberSlavePos);
 				ret_value= res.return_value; 
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -783,9 +783,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				res = service.trRemoveMergeParts(sessionContext, stationNumber, processLayer, serialNumberSlave, serialNumberSlavePos, textInfo);
 				ret_value= res.return_value; 
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -812,9 +812,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value;
 				serialNumberArray = res.serialNumberArray;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;
@@ -844,9 +844,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				ret_value= res.return_value; 
 				serialNumberArray = res.serialNumberArray;
 			}
-			catch (Exception fatal)
+			catch (Exception e)
 			{
-				LogHandler.log(LogLevel.ERROR, methodName + " failed", fatal);
+				LogHandler.log(LogLevel.ERROR, methodName + " failed", e);
 			}
 			logEnd(methodName);
 			return ret_value;

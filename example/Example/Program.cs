@@ -14,7 +14,7 @@ public static class Program
 
         int rc = api.imsapiInit();
         Console.WriteLine("imsapiInit: " + rc);
-        if (rc != 0)
+        if (rc != IMSApiDotNetConstants.RES_OK)
         {
             return 1;
         }

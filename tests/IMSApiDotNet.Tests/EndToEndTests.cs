@@ -46,44 +46,44 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void InitLoginOperationsLogoutShutdown()
         {
-            Assert.Equal(0, startNode());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startNode());
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_ALREADY_INITIALIZED, api.imsapiInit());
 
             IMSApiSessionContextStruct session;
-            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct("st", "", "user", "pw", "1", "S", ""), out session));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogin(new IMSApiSessionValidationStruct("st", "", "user", "pw", "1", "S", ""), out session));
             Assert.True(session.sessionId > 0);
 
             string[] values;
-            Assert.Equal(0, api.mdataGetPartData(session, "st", new[] { new KeyValue("PART_NUMBER", "4711") }, new[] { "PART_NUMBER", "PART_DESC" }, out values));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.mdataGetPartData(session, "st", new[] { new KeyValue("PART_NUMBER", "4711") }, new[] { "PART_NUMBER", "PART_DESC" }, out values));
             Assert.Equal(new[] { "PART_NUMBER=mdataGetPartData", "PART_DESC=mdataGetPartData" }, values);
 
-            Assert.Equal(0, api.trGetSerialNumberInfo(session, "st", "SN1", "1", new[] { "SERIAL_NUMBER_STATE" }, out values));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.trGetSerialNumberInfo(session, "st", "SN1", "1", new[] { "SERIAL_NUMBER_STATE" }, out values));
             Assert.Equal(new[] { "SERIAL_NUMBER_STATE=trGetSerialNumberInfo" }, values);
 
             string serialNumberRef = "REF", serialNumberPos = "POS";
-            Assert.Equal(0, api.batchSplitBatchNumberToSerialNumber(session, "st", ref serialNumberRef, ref serialNumberPos, "B1", 0, 1.5, 0, 0));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.batchSplitBatchNumberToSerialNumber(session, "st", ref serialNumberRef, ref serialNumberPos, "B1", 0, 1.5, 0, 0));
             Assert.Equal("REF", serialNumberRef);
             Assert.Equal("POS", serialNumberPos);
 
             string resultJson;
-            Assert.Equal(0, api.clientapiGetSite(session, "{\"name\":\"site\"}", out resultJson));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.clientapiGetSite(session, "{\"name\":\"site\"}", out resultJson));
 
-            Assert.Equal(0, api.regLogout(session));
-            Assert.Equal(0, api.imsapiShutdown());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogout(session));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.imsapiShutdown());
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_NOT_INITIALIZED, api.regLogout(session));
         }
 
         [Fact]
         public void EveryOperationReturnsTheStandInsCode()
         {
-            Assert.Equal(0, startNode());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startNode());
             List<string> wrong = new List<string>();
             var operations = typeof(IIMSApiDotNet).GetMethods().Where(m => typeof(IMSApiService).GetMethod(m.Name) != null).ToList();
             foreach (var operation in operations)
             {
                 object[] args = operation.GetParameters().Select(p => sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray();
                 int code = (int)operation.Invoke(api, args);
-                if (code != (operation.Name == "regCheckLicense" ? StandInNode.LICENSE_REFUSED : 0))
+                if (code != (operation.Name == "regCheckLicense" ? StandInNode.LICENSE_REFUSED : IMSApiDotNetConstants.RES_OK))
                 {
                     wrong.Add(operation.Name + " " + code);
                 }
@@ -149,7 +149,7 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void FaultReplyFailsTheMethod()
         {
-            Assert.Equal(0, startNode());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startNode());
             string[] values;
             // The stand-in cannot give one value per key without keys and answers with a fault.
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_METHOD_FAILED, api.trGetSerialNumberInfo(new IMSApiSessionContextStruct(), "st", "SN1", "1", null, out values));
@@ -159,9 +159,9 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void LicenceCheckIsRefused()
         {
-            Assert.Equal(0, startNode());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startNode());
             string[] values;
-            Assert.NotEqual(0, api.regCheckLicense(new IMSApiSessionContextStruct(), "st", 1, new[] { "LICENSE" }, new[] { "KEY" }, out values));
+            Assert.NotEqual(IMSApiDotNetConstants.RES_OK, api.regCheckLicense(new IMSApiSessionContextStruct(), "st", 1, new[] { "LICENSE" }, new[] { "KEY" }, out values));
         }
 
         /// <summary>
@@ -181,11 +181,11 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void FailoverToTheOtherNodeWhenTheServingNodeStops()
         {
-            Assert.Equal(0, startCluster());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startCluster());
             IMSApiSessionContextStruct session;
-            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogin(new IMSApiSessionValidationStruct(), out session));
             node.Stop();
-            Assert.Equal(0, api.regLogout(session));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogout(session));
             Assert.Equal(1, other.lookups);
         }
 
@@ -196,12 +196,12 @@ namespace IMSApiDotNet.Tests
             Api.setProperty("daltenor.artes.ihas.balancing.interval", "2");
             try
             {
-                Assert.Equal(0, startCluster());
+                Assert.Equal(IMSApiDotNetConstants.RES_OK, startCluster());
                 IMSApiSessionContextStruct session;
-                Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+                Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogin(new IMSApiSessionValidationStruct(), out session));
                 Assert.Equal(1, node.lookups + other.lookups);
                 System.Threading.Thread.Sleep(200);
-                Assert.Equal(0, api.regLogout(session));
+                Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogout(session));
                 Library.poll(() => node.lookups + other.lookups >= 2);
                 Assert.Equal(2, node.lookups + other.lookups);
             }
@@ -215,13 +215,13 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void TheNodeListIsKeptWhenTheConfiguredNodeStops()
         {
-            Assert.Equal(0, startCluster());
-            Assert.Equal(0, api.imsapiShutdown());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startCluster());
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.imsapiShutdown());
             node.Stop();
             node = null;
-            Assert.Equal(0, init(clusterNodes));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, init(clusterNodes));
             IMSApiSessionContextStruct session;
-            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct(), out session));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.regLogin(new IMSApiSessionValidationStruct(), out session));
         }
     }
 }

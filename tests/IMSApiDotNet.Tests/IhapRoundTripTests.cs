@@ -45,7 +45,7 @@ namespace IMSApiDotNet.Tests
             Assert.Equal(-1, input.read());
             for (int i = 0; i < values.Length; i++)
             {
-                AssertSame(values[i], result[i]);
+                AssertDeepEqual(values[i], result[i]);
             }
             return result;
         }
@@ -53,7 +53,7 @@ namespace IMSApiDotNet.Tests
         /// <summary>
         /// Compares by type, and for objects field by field, for arrays element by element.
         /// </summary>
-        private static void AssertSame(object expected, object actual)
+        private static void AssertDeepEqual(object expected, object actual)
         {
             if (expected == null)
             {
@@ -69,7 +69,7 @@ namespace IMSApiDotNet.Tests
                 Assert.Equal(e.Length, a.Length);
                 for (int i = 0; i < e.Length; i++)
                 {
-                    AssertSame(e.GetValue(i), a.GetValue(i));
+                    AssertDeepEqual(e.GetValue(i), a.GetValue(i));
                 }
             }
             else if (expected.GetType().IsPrimitive || expected is string || expected is DateTime)
@@ -80,7 +80,7 @@ namespace IMSApiDotNet.Tests
             {
                 foreach (var field in expected.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
                 {
-                    AssertSame(field.GetValue(expected), field.GetValue(actual));
+                    AssertDeepEqual(field.GetValue(expected), field.GetValue(actual));
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace IMSApiDotNet.Tests
             IhapCall call = input.readCall();
             Assert.Equal(type, input.getProtocolMapping().getProtocolType());
             Assert.StartsWith("attribGetAttributeValues_com.daltenor.mes.imsapi.domain.container.IMSApiSessionContextStruct_string", call.getOverloadMethodName());
-            AssertSame(args, call.getArgs());
+            AssertDeepEqual(args, call.getArgs());
             var fault = Assert.IsType<IhapFaultReply>(input.readReply());
             Assert.Equal(FaultCode.NoSuchMethodException, fault.getFaultCode());
             Assert.Equal("no such operation", fault.getMessage());

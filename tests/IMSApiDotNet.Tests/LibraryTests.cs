@@ -20,7 +20,7 @@ namespace IMSApiDotNet.Tests
             var api = com.daltenor.mes.imsapi.client.dotnet.IMSApiDotNet.loadLibrary();
             Assert.Same(api, com.daltenor.mes.imsapi.client.dotnet.IMSApiDotNet.loadLibrary());
             string version;
-            Assert.Equal(0, api.imsapiGetLibraryVersion(out version));
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, api.imsapiGetLibraryVersion(out version));
             Assert.StartsWith("IMSApiDotNet version", version);
         }
 

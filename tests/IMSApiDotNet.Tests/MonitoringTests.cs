@@ -35,13 +35,13 @@ namespace IMSApiDotNet.Tests
             int port = Library.freePort();
             node = new StandInNode(port) { commandWait = 100 };
             node.Start();
-            Assert.Equal(0, Library.init(api, "http://127.0.0.1:" + port, agent));
+            Assert.Equal(Api.RES_OK, Library.init(api, "http://127.0.0.1:" + port, agent));
             IMSApiSessionContextStruct session;
-            Assert.Equal(0, api.regLogin(new IMSApiSessionValidationStruct("st", "", "user", "pw", "1", "S", ""), out session));
+            Assert.Equal(Api.RES_OK, api.regLogin(new IMSApiSessionValidationStruct("st", "", "user", "pw", "1", "S", ""), out session));
             string[] values;
             for (int i = 0; i < 2; i++)
             {
-                Assert.Equal(0, api.mdataGetPartData(session, "st", new KeyValue[0], new[] { "PART_NUMBER" }, out values));
+                Assert.Equal(Api.RES_OK, api.mdataGetPartData(session, "st", new KeyValue[0], new[] { "PART_NUMBER" }, out values));
             }
         }
 
@@ -82,7 +82,7 @@ namespace IMSApiDotNet.Tests
                 }
             };
             Assert.True(Library.poll(reported));
-            Assert.Equal(0, api.imsapiShutdown());
+            Assert.Equal(Api.RES_OK, api.imsapiShutdown());
             lock (node.clients)
             {
                 Assert.Empty(node.clients);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using com.daltenor.artes.ihas;
 using com.daltenor.mes.imsapi.client.dotnet;
 using com.daltenor.mes.imsapi.domain;
 using com.daltenor.mes.imsapi.domain.container;
@@ -144,6 +145,14 @@ namespace IMSApiDotNet.Tests
             node.services.Remove("/imsapi/service");
             node.Start();
             Assert.Equal(IMSApiDotNetConstants.RES_ERR_IMSAPI_SERVICE_LOOKUP, init("http://127.0.0.1:" + port));
+        }
+
+        [Fact]
+        public void EachServiceNameOfAnInterfaceIsLookedUp()
+        {
+            Assert.Equal(IMSApiDotNetConstants.RES_OK, startNode());
+            Assert.NotNull(ServiceLocator.getService(typeof(IMSApiService), "/imsapi/service"));
+            Assert.Throws<LookupException>(() => ServiceLocator.getService(typeof(IMSApiService), "/unknown/service"));
         }
 
         [Fact]

@@ -13,10 +13,10 @@ namespace com.daltenor.artes.ihas {
 	[ComVisible(false)]
 	public class ServiceLocator {
 		/// <summary>
-		/// Cache keyed by interface type only; the service name is not part of the key. Access
-		/// to the dictionary is synchronized on the dictionary itself.
+		/// Cache keyed by interface type, and by interface type and service name where a name is
+		/// given. Access to the dictionary is synchronized on the dictionary itself.
 		/// </summary>
-		private static System.Collections.Generic.Dictionary<System.Type, System.Object> lookupedServices = new System.Collections.Generic.Dictionary<System.Type, System.Object>();
+		private static System.Collections.Generic.Dictionary<System.Object, System.Object> lookupedServices = new System.Collections.Generic.Dictionary<System.Object, System.Object>();
 
 		/// <summary>
 		/// Get a service with businessInterface </summary>
@@ -47,15 +47,15 @@ namespace com.daltenor.artes.ihas {
 		public static IMethodCaller getService(Type interfaceClass, string serviceName) {
 			IMethodCaller ret = null;
 
-			// If the interface is already cached, the cached service is returned even when the
-			// service name differs.
+			// Each service name of the interface is looked up and cached on its own.
+			Tuple<Type, string> key = Tuple.Create(interfaceClass, serviceName);
 			lock (lookupedServices) {
-			if (!lookupedServices.ContainsKey(interfaceClass)) {
+			if (!lookupedServices.ContainsKey(key)) {
 				IhapLocator locator = LocatorFactory.getLocator();
 				ret = locator.lookup(interfaceClass, serviceName);
-				lookupedServices.Add(interfaceClass, ret);
+				lookupedServices.Add(key, ret);
 			} else {
-				ret = (IMethodCaller) lookupedServices[interfaceClass];
+				ret = (IMethodCaller) lookupedServices[key];
 			}
 			}
 
